@@ -1,0 +1,25 @@
+namespace Com.Galvalia.Android.Rtc.Internal.Client.Video {
+	/// <summary>
+	/// Extends IVideoController with an extra getter and a Java dispose method.
+	/// </summary>
+	[global::Android.Runtime.RegisterAttribute ("com/galvalia/android/rtc/internal/client/video/VideoControllerInternal", "", "Com.Galvalia.Android.Rtc.Internal.Client.Video.IVideoControllerInternalInvoker")]
+	public interface IVideoControllerInternal : global::Com.Galvalia.Android.Rtc.Video.IVideoController, global::Android.Runtime.IJavaObject, global::System.IDisposable {
+
+		/// <summary>
+		/// Java long, signature ()J, surfaced as a property.
+		/// </summary>
+		long VideoFrameSink {
+			[global::Android.Runtime.Register ("getVideoFrameSink", "()J", "GetGetVideoFrameSinkHandler:Com.Galvalia.Android.Rtc.Internal.Client.Video.IVideoControllerInternalInvoker, Naxam.GalvaliaVoice.Droid")]
+			get;
+		}
+
+
+
+		/// <summary>
+		/// The new modifier hides IDisposable.Dispose here; this one calls the Java dispose method.
+		/// </summary>
+		[global::Android.Runtime.Register ("dispose", "()V", "GetDisposeHandler:Com.Galvalia.Android.Rtc.Internal.Client.Video.IVideoControllerInternalInvoker, Naxam.GalvaliaVoice.Droid")]
+		new void Dispose ();
+
+	}
+}
