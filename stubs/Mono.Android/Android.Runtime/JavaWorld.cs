@@ -52,7 +52,7 @@ namespace Android.Runtime {
 		static Dictionary<string, Type> javaTypes;
 		static Dictionary<string, List<Type>> boundTypes;
 		static Dictionary<string, Type> peerTypes;
-		static int scannedAssemblies;
+		static readonly HashSet<Assembly> scanned = new HashSet<Assembly> ();
 
 		// ---- handles ----
 
@@ -125,16 +125,15 @@ namespace Android.Runtime {
 						} catch (Exception) {
 						}
 					}
+					javaTypes = new Dictionary<string, Type> ();
+					boundTypes = new Dictionary<string, List<Type>> ();
+					peerTypes = new Dictionary<string, Type> ();
 				}
-				var assemblies = AppDomain.CurrentDomain.GetAssemblies ();
-				if (javaTypes != null && assemblies.Length == scannedAssemblies)
-					return;
-				scannedAssemblies = assemblies.Length;
-				javaTypes = new Dictionary<string, Type> ();
-				boundTypes = new Dictionary<string, List<Type>> ();
-				peerTypes = new Dictionary<string, Type> ();
-				foreach (var a in assemblies) {
-					if (a.IsDynamic)
+				var world = typeof (JavaWorld).Assembly;
+				foreach (var a in AppDomain.CurrentDomain.GetAssemblies ()) {
+					if (a.IsDynamic || !scanned.Add (a))
+						continue;
+					if (a != world && !a.GetReferencedAssemblies ().Any (n => n.Name == world.GetName ().Name))
 						continue;
 					Type [] types;
 					try { types = a.GetTypes (); } catch (ReflectionTypeLoadException e) { types = e.Types.Where (t => t != null).ToArray (); }
