@@ -4,6 +4,14 @@ using System.IO;
 using Android.Runtime;
 
 namespace Com.Galvalia.Gson {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.galvalia.gson']/interface[@name='TypeAdapterFactory']"
+	[global::Android.Runtime.Register ("com/galvalia/gson/TypeAdapterFactory", "", "Com.Galvalia.Gson.ITypeAdapterFactoryInvoker")]
+	public partial interface ITypeAdapterFactory : global::Android.Runtime.IJavaObject, global::System.IDisposable {
+		[global::Android.Runtime.Register ("create", "(Lcom/galvalia/gson/Gson;Lcom/galvalia/gson/reflect/TypeToken;)Lcom/galvalia/gson/TypeAdapter;", "GetCreate_Lcom_galvalia_gson_Gson_Lcom_galvalia_gson_reflect_TypeToken_Handler:Com.Galvalia.Gson.ITypeAdapterFactoryInvoker, Naxam.GalvaliaVoice.Droid, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null")]
+		[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
+		global::Com.Galvalia.Gson.TypeAdapter Create (global::Com.Galvalia.Gson.Gson p0, global::Com.Galvalia.Gson.Reflect.TypeToken p1);
+	}
+
 	[global::Android.Runtime.Register ("com/galvalia/gson/TypeAdapterFactory", DoNotGenerateAcw=true)]
 	internal class ITypeAdapterFactoryInvoker : Java.Lang.Object, Com.Galvalia.Gson.ITypeAdapterFactory {
 

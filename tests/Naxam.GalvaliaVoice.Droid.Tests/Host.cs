@@ -10,7 +10,7 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			var cls = JNIEnv.FindClass (javaClass);
 			var ctor = JNIEnv.GetMethodID (cls, "<init>", ctorSig);
 			var args = javaArgs.Select (ToJValue).ToArray ();
-			return Java.Lang.Object.GetObject<T> (JNIEnv.StartCreateInstance (cls, ctor, args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<T> (JNIEnv.StartCreateInstance (cls, ctor, args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static JValue ToJValue (object value) => value switch {

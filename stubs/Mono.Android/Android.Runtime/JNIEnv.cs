@@ -156,6 +156,8 @@ namespace Android.Runtime {
 		{
 			if (array == null)
 				return IntPtr.Zero;
+			if (array is byte [] bytes)
+				return JavaWorld.ToHandle (JavaWorld.Reinterpret (bytes, typeof (sbyte)));
 			if (typeof (T).IsPrimitive || typeof (T) == typeof (string))
 				return JavaWorld.ToHandle (array.Clone ());
 			return JavaWorld.ToHandle (array.Select (x => ToJava (x)).ToArray ());
@@ -173,6 +175,8 @@ namespace Android.Runtime {
 			var source = (Array) JavaWorld.FromHandle (array_ptr);
 			if (source == null)
 				return null;
+			if (source is sbyte [] signed && element_type == typeof (byte))
+				return JavaWorld.Reinterpret (signed, typeof (byte));
 			var result = Array.CreateInstance (element_type, source.Length);
 			for (int i = 0; i < source.Length; i++)
 				result.SetValue (FromJava (source.GetValue (i), element_type), i);
@@ -184,6 +188,10 @@ namespace Android.Runtime {
 		public static void CopyArray (IntPtr src, Array dest)
 		{
 			var source = (Array) JavaWorld.FromHandle (src);
+			if (source is sbyte [] && dest is byte []) {
+				Buffer.BlockCopy (source, 0, dest, 0, Math.Min (source.Length, dest.Length));
+				return;
+			}
 			var element = dest.GetType ().GetElementType ();
 			for (int i = 0; i < dest.Length && i < source.Length; i++)
 				dest.SetValue (FromJava (source.GetValue (i), element), i);

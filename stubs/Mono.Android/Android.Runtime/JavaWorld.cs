@@ -544,6 +544,8 @@ namespace Android.Runtime {
 		{
 			if (value == null || type.IsInstanceOfType (value))
 				return value;
+			if ((value is byte [] || value is sbyte []) && (type == typeof (sbyte []) || type == typeof (byte [])))
+				return Reinterpret ((Array) value, type.GetElementType ());
 			if (value is IEnumerable e && !(value is string)) {
 				if (type.IsArray) {
 					var items = e.Cast<object> ().ToArray ();
@@ -564,6 +566,14 @@ namespace Android.Runtime {
 			if (value is IConvertible && (type.IsPrimitive || Nullable.GetUnderlyingType (type) != null))
 				return Convert.ChangeType (value, Nullable.GetUnderlyingType (type) ?? type);
 			throw new InvalidCastException ("Java value of " + value.GetType () + " does not fit " + type);
+		}
+
+		/// <summary>Java's byte[] is signed: the same bytes as the other of byte[] and sbyte[].</summary>
+		internal static Array Reinterpret (Array bytes, Type element)
+		{
+			var copy = Array.CreateInstance (element, bytes.Length);
+			Buffer.BlockCopy (bytes, 0, copy, 0, bytes.Length);
+			return copy;
 		}
 
 		// ---- construction ----

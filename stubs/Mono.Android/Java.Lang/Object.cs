@@ -46,6 +46,9 @@ namespace Java.Lang {
 
 		public override string ToString () => handle == IntPtr.Zero ? base.ToString () : JavaWorld.FromHandle (handle)?.ToString ();
 
+		public static implicit operator Object (string value)
+			=> value == null ? null : new Object (JavaWorld.ToHandle (value), JniHandleOwnership.TransferLocalRef);
+
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> (T) JavaWorld.Wrap (handle, transfer, typeof (T));
 
@@ -68,7 +71,6 @@ namespace Java.Lang {
 		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 		public Long (long value) : base (JavaWorld.ToHandle (value), JniHandleOwnership.TransferLocalRef) {}
 		public long LongValue () => (long) JavaWorld.FromHandle (Handle);
-		public static implicit operator long (Long value) => value.LongValue ();
 	}
 
 	[Register ("java/lang/Void", DoNotGenerateAcw=true)]

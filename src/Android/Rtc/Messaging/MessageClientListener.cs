@@ -210,18 +210,18 @@ namespace Com.Galvalia.Android.Rtc.Messaging
 			global::Com.Galvalia.Android.Rtc.Messaging.IMessageClient p0 = global::Java.Lang.Object.GetObject<global::Com.Galvalia.Android.Rtc.Messaging.IMessageClient> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Com.Galvalia.Android.Rtc.Messaging.IMessage p1 = global::Java.Lang.Object.GetObject<global::Com.Galvalia.Android.Rtc.Messaging.IMessage> (native_p1, JniHandleOwnership.DoNotTransfer);
 			// Reads and writes on p2 go through JNI to the underlying Java list.
-			global::System.Collections.Generic.IList<global::Com.Galvalia.Android.Rtc.Messaging.IPushPair> p2 = global::Android.Runtime.JavaList<global::Com.Galvalia.Android.Rtc.Messaging.IPushPair>.FromJniHandle (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::Com.Galvalia.Android.Rtc.IPushPair> p2 = global::Android.Runtime.JavaList<global::Com.Galvalia.Android.Rtc.IPushPair>.FromJniHandle (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.OnShouldSendPushData (p0, p1, p2);
 		}
 
 		IntPtr id_onShouldSendPushData_Lcom_galvalia_android_rtc_messaging_MessageClient_Lcom_galvalia_android_rtc_messaging_Message_Ljava_util_List_;
-		public unsafe void OnShouldSendPushData (global::Com.Galvalia.Android.Rtc.Messaging.IMessageClient p0, global::Com.Galvalia.Android.Rtc.Messaging.IMessage p1, global::System.Collections.Generic.IList<global::Com.Galvalia.Android.Rtc.Messaging.IPushPair> p2)
+		public unsafe void OnShouldSendPushData (global::Com.Galvalia.Android.Rtc.Messaging.IMessageClient p0, global::Com.Galvalia.Android.Rtc.Messaging.IMessage p1, global::System.Collections.Generic.IList<global::Com.Galvalia.Android.Rtc.IPushPair> p2)
 		{
 			if (id_onShouldSendPushData_Lcom_galvalia_android_rtc_messaging_MessageClient_Lcom_galvalia_android_rtc_messaging_Message_Ljava_util_List_ == IntPtr.Zero)
 				id_onShouldSendPushData_Lcom_galvalia_android_rtc_messaging_MessageClient_Lcom_galvalia_android_rtc_messaging_Message_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "onShouldSendPushData", "(Lcom/galvalia/android/rtc/messaging/MessageClient;Lcom/galvalia/android/rtc/messaging/Message;Ljava/util/List;)V");
 			// A managed list is turned into a local Java list handle for the call. That handle is
 			// released right after the call.
-			IntPtr native_p2 = global::Android.Runtime.JavaList<global::Com.Galvalia.Android.Rtc.Messaging.IPushPair>.ToLocalJniHandle (p2);
+			IntPtr native_p2 = global::Android.Runtime.JavaList<global::Com.Galvalia.Android.Rtc.IPushPair>.ToLocalJniHandle (p2);
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);

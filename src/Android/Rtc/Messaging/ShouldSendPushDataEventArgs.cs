@@ -8,7 +8,7 @@ namespace Com.Galvalia.Android.Rtc.Messaging
 	/// </summary>
 	public class ShouldSendPushDataEventArgs : global::System.EventArgs
 	{
-		public ShouldSendPushDataEventArgs (global::Com.Galvalia.Android.Rtc.Messaging.IMessageClient p0, global::Com.Galvalia.Android.Rtc.Messaging.IMessage p1, global::System.Collections.Generic.IList<global::Com.Galvalia.Android.Rtc.Messaging.IPushPair> p2)
+		public ShouldSendPushDataEventArgs (global::Com.Galvalia.Android.Rtc.Messaging.IMessageClient p0, global::Com.Galvalia.Android.Rtc.Messaging.IMessage p1, global::System.Collections.Generic.IList<global::Com.Galvalia.Android.Rtc.IPushPair> p2)
 		{
 			this.p0 = p0;
 			this.p1 = p1;
@@ -29,8 +29,8 @@ namespace Com.Galvalia.Android.Rtc.Messaging
 		/// Because the list is kept by reference, a handler that changes P2 changes the list the
 		/// callback was given.
 		/// </summary>
-		global::System.Collections.Generic.IList<global::Com.Galvalia.Android.Rtc.Messaging.IPushPair> p2;
-		public global::System.Collections.Generic.IList<global::Com.Galvalia.Android.Rtc.Messaging.IPushPair> P2 {
+		global::System.Collections.Generic.IList<global::Com.Galvalia.Android.Rtc.IPushPair> p2;
+		public global::System.Collections.Generic.IList<global::Com.Galvalia.Android.Rtc.IPushPair> P2 {
 			get { return p2; }
 		}
 	}

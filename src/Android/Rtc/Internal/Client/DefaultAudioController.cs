@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Galvalia.Android.Rtc.Internal.Client {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvalia.android.rtc.internal.client']/class[@name='DefaultAudioController']"
 	[global::Android.Runtime.Register ("com/galvalia/android/rtc/internal/client/DefaultAudioController", DoNotGenerateAcw=true)]
-	public class DefaultAudioController : global::Java.Lang.Object, global::Com.Galvalia.Android.Rtc.Internal.Client.IAudioController {
+	public class DefaultAudioController : global::Java.Lang.Object, global::Com.Galvalia.Android.Rtc.IAudioController {
 		internal new static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {

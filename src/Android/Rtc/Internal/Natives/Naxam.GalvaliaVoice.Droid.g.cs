@@ -293,7 +293,7 @@ namespace Com.Galvalia.Android.Rtc.Internal.Natives {
 		}
 
 		public System.EventHandler<TransferCompletedEventArgs> OnTransferCompletedHandler;
-		public void OnTransferCompleted (global::Com.Galvalia.Android.Rtc.Internal.Natives.Jni.Session p0, bool p1, global::Com.Galvalia.Android.Rtc.Internal.Natives.IGalvaliaError p2, global::Com.Galvalia.Android.Rtc.Internal.Natives.AccessNumber p3)
+		public void OnTransferCompleted (global::Com.Galvalia.Android.Rtc.Internal.Natives.Jni.Session p0, bool p1, global::Com.Galvalia.Android.Rtc.IGalvaliaError p2, global::Com.Galvalia.Android.Rtc.Internal.Natives.AccessNumber p3)
 		{
 			var __h = OnTransferCompletedHandler;
 			if (__h != null)

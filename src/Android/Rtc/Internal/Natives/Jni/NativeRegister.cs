@@ -5,7 +5,7 @@ namespace Com.Galvalia.Android.Rtc.Internal.Natives.Jni
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvalia.android.rtc.internal.natives.jni']/class[@name='NativeRegister']"
 	[global::Android.Runtime.Register ("com/galvalia/android/rtc/internal/natives/jni/NativeRegister", DoNotGenerateAcw=true)]
-	public class NativeRegister : global::Com.Galvalia.Android.Rtc.Internal.Natives.Jni.NativeProxy, global::Com.Galvalia.Android.Rtc.Internal.Natives.Jni.IClientRegistration {
+	public class NativeRegister : global::Com.Galvalia.Android.Rtc.Internal.Natives.Jni.NativeProxy, global::Com.Galvalia.Android.Rtc.IClientRegistration {
 		/// <summary>
 		/// Cached global reference to the Java class; FindClass fills it on first use and returns
 		/// the cached handle after that.

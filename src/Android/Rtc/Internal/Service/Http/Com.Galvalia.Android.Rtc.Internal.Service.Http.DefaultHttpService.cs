@@ -5,7 +5,7 @@ namespace Com.Galvalia.Android.Rtc.Internal.Service.Http {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvalia.android.rtc.internal.service.http']/class[@name='DefaultHttpService']"
 	[global::Android.Runtime.RegisterAttribute ("com/galvalia/android/rtc/internal/service/http/DefaultHttpService", DoNotGenerateAcw=true)]
-	public class DefaultHttpService : global::Java.Lang.Object, global::Com.Galvalia.Android.Rtc.Internal.Natives.IHttpService {
+	public class DefaultHttpService : global::Java.Lang.Object, global::Com.Galvalia.Android.Rtc.Internal.Service.Http.IHttpService {
 		/// <summary>
 		/// Filled by JNIEnv.FindClass on first access and reused afterwards, so the class lookup
 		/// happens once per process.

@@ -1,0 +1,77 @@
+// Stands in for the SDK's Scheduler, UserAgentMethodInvocationScheduler and HouseKeeper: work put on a Dispatcher.
+using Android.Runtime;
+
+namespace GalvaliaSdk.Scheduling {
+	/// <summary>Java's abstract Scheduler: dispatches itself when made; run calls onRun unless invalidated or disposed; dispose calls onDispose once.</summary>
+	[JavaClass ("com/galvalia/android/rtc/internal/client/Scheduler")]
+	public class Scheduler : Dispatchable {
+		public const string DispatchSig = "(Lcom/galvalia/android/rtc/internal/natives/Dispatchable;)V";
+		public readonly string name;
+		bool invalid, disposed;
+
+		public Scheduler (object dispatcher, string name)
+		{
+			this.name = name ?? GetType ().Name;
+			JavaWorld.Call (dispatcher, "dispatchOnMainThread", DispatchSig, this);
+		}
+
+		public void run ()
+		{
+			lock (this)
+				if (invalid || disposed)
+					return;
+			JavaWorld.Call (this, "onRun", "()V");
+		}
+
+		public void invalidate ()
+		{
+			lock (this)
+				invalid = true;
+		}
+
+		public void dispose ()
+		{
+			lock (this) {
+				if (disposed)
+					return;
+				disposed = true;
+			}
+			JavaWorld.Call (this, "onDispose", "()V");
+		}
+
+		public virtual void onRun () {}
+		public virtual void onDispose () {}
+	}
+
+	/// <summary>A Scheduler whose run hands its user agent to onRun (UserAgent); disposing lets go of the user agent.</summary>
+	[JavaClass ("com/galvalia/android/rtc/internal/client/UserAgentMethodInvocationScheduler")]
+	public class UserAgentMethodInvocationScheduler : Scheduler {
+		public const string OnRunSig = "(Lcom/galvalia/android/rtc/internal/natives/jni/UserAgent;)V";
+		object userAgent;
+
+		public UserAgentMethodInvocationScheduler (object dispatcher, object userAgent) : this (dispatcher, userAgent, null) {}
+
+		public UserAgentMethodInvocationScheduler (object dispatcher, object userAgent, string name) : base (dispatcher, name)
+		{
+			this.userAgent = userAgent;
+		}
+
+		public override void onRun ()
+		{
+			var ua = userAgent;
+			if (ua != null)
+				JavaWorld.Call (this, "onRun", OnRunSig, ua);
+		}
+
+		public override void onDispose () => userAgent = null;
+
+		public virtual void onRun (object userAgent) {}
+	}
+
+	[JavaClass ("com/galvalia/android/rtc/internal/client/HouseKeeper")]
+	public class HouseKeeper : UserAgentMethodInvocationScheduler {
+		public HouseKeeper (DefaultDispatcher dispatcher, object userAgent) : base (dispatcher, userAgent, "HouseKeeper") {}
+
+		public override void onRun (object userAgent) => JavaWorld.Call (userAgent, "doHouseKeeping", "()V");
+	}
+}
