@@ -23,6 +23,11 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			Assert.Contains ("libc.so.6", parser.ParseNeededDependencies ());
 			parser.Close ();
 			Assert.Throws<ObjectDisposedException> (() => parser.ParseHeader ());
+
+			var text = Path.GetTempFileName ();
+			System.IO.File.WriteAllText (text, "plain text, not an ELF shared object");
+			Assert.Throws<ArgumentException> (() => new ElfParser (new Java.IO.File (text)).ParseNeededDependencies ());
+			System.IO.File.Delete (text);
 		}
 
 		class UpperCaseParser : ElfParser {
@@ -35,14 +40,13 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 		{
 			// ELF32 big-endian: PT_LOAD maps vaddr 0x1000 to offset 0; PT_DYNAMIC at 116 names two libraries in the string table at 150.
 			var b = new byte [200];
-			void W32 (int at, uint v) => BinaryPrimitives.WriteUInt32BigEndian (b.AsSpan (at), v);
 			new byte [] { 0x7F, (byte) 'E', (byte) 'L', (byte) 'F', 1, 2, 1 }.CopyTo (b, 0);
 			BinaryPrimitives.WriteUInt16BigEndian (b.AsSpan (42), 32);
 			BinaryPrimitives.WriteUInt16BigEndian (b.AsSpan (44), 2);
 			uint [] words = { 28, 52, 52, 1, 60, 0x1000, 72, 0x200, 84, 2, 88, 116,
 				116, 1, 120, 1, 124, 1, 128, 8, 132, 5, 136, 0x1000 + 150 };
 			for (int i = 0; i < words.Length; i += 2)
-				W32 ((int) words [i], words [i + 1]);
+				BinaryPrimitives.WriteUInt32BigEndian (b.AsSpan ((int) words [i]), words [i + 1]);
 			Encoding.ASCII.GetBytes ("\0libfoo\0libbar.so\0").CopyTo (b, 150);
 			var path = Path.GetTempFileName ();
 			System.IO.File.WriteAllBytes (path, b);
@@ -50,18 +54,6 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			var parser = new UpperCaseParser (new Java.IO.File (path));
 			Assert.IsType<Elf32Header> (parser.ParseHeader ());
 			Assert.Equal (new [] { "LIBFOO", "LIBBAR.SO" }, parser.ParseNeededDependencies ());
-			parser.Close ();
-			System.IO.File.Delete (path);
-		}
-
-		[Fact]
-		public void AFileThatIsNotElfIsAnError ()
-		{
-			var path = Path.GetTempFileName ();
-			System.IO.File.WriteAllText (path, "plain text, not an ELF shared object");
-			var parser = new ElfParser (new Java.IO.File (path));
-			Assert.Throws<ArgumentException> (() => parser.ParseNeededDependencies ());
-			parser.Close ();
 			System.IO.File.Delete (path);
 		}
 	}

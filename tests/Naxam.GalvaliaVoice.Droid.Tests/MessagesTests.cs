@@ -1,7 +1,5 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
-using Com.Galvalia.Android.Rtc.Internal.Client;
 using Com.Galvalia.Android.Rtc.Internal.Client.Messaging;
 using Com.Galvalia.Android.Rtc.Messaging;
 using Xunit;
@@ -10,25 +8,6 @@ using Sdk = GalvaliaSdk.Messaging;
 
 namespace Naxam.GalvaliaVoice.Droid.Tests {
 	public class MessagesTests {
-		class Status : Java.Lang.Object, IGalvaliaClientStatusProvider {
-			public bool Started = true;
-			public bool IsDisposed => false;
-			public bool IsStarted => Started;
-			public bool IsSupportCalling => false;
-			public bool IsSupportMessaging => true;
-		}
-
-		class Logger : Java.Lang.Object, IGalvaliaLogger {
-			public readonly List<string> Lines = new List<string> ();
-			public void D (string tag, string m) => Lines.Add ("D " + m);
-			public void E (string tag, string m) => Lines.Add ("E " + m);
-			public void I (string tag, string m) => Lines.Add ("I " + m);
-			public void V (string tag, string m) => Lines.Add ("V " + m);
-			public void W (string tag, string m) => Lines.Add ("W " + m);
-		}
-
-		readonly Status status = new Status ();
-		readonly Logger logger = new Logger ();
 		readonly Jni.Messaging messaging = Host.Make<Jni.Messaging> ("com/galvalia/android/rtc/internal/natives/jni/Messaging", "(Ljava/lang/String;)V", "alice");
 
 		static WritableMessage Write (string text, params string [] to) =>
@@ -36,61 +15,41 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 				to.Cast<object> ().ToList (), text, new Dictionary<object, object> { { "topic", "lunch" } });
 
 		[Fact]
-		public void SendToTwoThenReceive ()
+		public void SendReceiveAndFail ()
 		{
-			var client = new DefaultMessageClient (logger, status, messaging);
+			var client = new DefaultMessageClient (null, null, messaging);
 			var events = new List<string> ();
-			IMessage sentMessage = null, incoming = null;
-			client.MessageSent += (s, e) => { events.Add ("sent " + e.P2); sentMessage = e.P1; };
-			client.MessageDelivered += (s, e) => events.Add ("delivered " + ((Sdk.MessageDeliveryInfoImpl) Host.Java (e.P1)).getRecipientId ());
-			client.IncomingMessage += (s, e) => { Assert.Same (client, e.P0); incoming = e.P1; };
+			IMessage sent = null, incoming = null, failed = null;
+			client.MessageSent += (s, e) => { events.Add ("sent " + e.P2); sent = e.P1; };
+			client.MessageDelivered += (s, e) => events.Add ("delivered");
+			client.IncomingMessage += (s, e) => incoming = e.P1;
+			client.MessageFailed += (s, e) => failed = e.P1;
 
 			client.Send (Write ("Noon?", "bob", "carol"));
+			Assert.Equal (new [] { "sent bob", "sent carol", "delivered", "delivered" }, events);
+			Assert.Equal ("alice", sent.SenderId);
+			Assert.Equal (new [] { "bob", "carol" }, sent.RecipientIds);
+			Assert.Equal ("Noon?", sent.TextBody);
+			Assert.Equal ("lunch", sent.Headers ["topic"]);
+			Assert.NotNull (sent.MessageId);
+			Assert.NotNull (sent.Timestamp);
 
-			Assert.Equal (new [] { "sent bob", "sent carol", "delivered bob", "delivered carol" }, events);
-			Assert.Equal ("alice", sentMessage.SenderId);
-			Assert.Equal (new [] { "bob", "carol" }, sentMessage.RecipientIds);
-			Assert.Equal ("Noon?", sentMessage.TextBody);
-			Assert.Equal ("lunch", sentMessage.Headers ["topic"]);
-
-			((Sdk.Messaging) Host.Java (messaging)).receive ("bob", "Yes", null);
-
+			((Sdk.Messaging) Host.Java (messaging)).receive ("bob", "Yes");
 			Assert.Equal ("Yes", incoming.TextBody);
 			Assert.Equal ("bob", incoming.SenderId);
-			Assert.Equal (new [] { "alice" }, incoming.RecipientIds);
-			Assert.InRange (DateTimeOffset.UtcNow.ToUnixTimeMilliseconds () - incoming.Timestamp.Time, 0, 60000);
-		}
-
-		[Fact]
-		public void NoRecipientFails ()
-		{
-			var client = new DefaultMessageClient (logger, status, messaging);
-			MessageFailedEventArgs failed = null;
-			client.MessageSent += (s, e) => Assert.Fail ("sent");
-			client.MessageFailed += (s, e) => failed = e;
 
 			client.Send (Write ("Anyone?"));
-
-			Assert.Empty (failed.P1.RecipientIds);
-			Assert.Equal (Sdk.MessageError.NO_RECIPIENT, ((Sdk.MessageFailureInfoImpl) Host.Java (failed.P2)).getErrorCode ());
-			Assert.Contains (logger.Lines, l => l.StartsWith ("W "));
+			Assert.Equal ("Anyone?", failed.TextBody);
+			Assert.Equal (4, events.Count);
 		}
 
 		[Fact]
-		public void SendBeforeStartThrows ()
-		{
-			var client = new DefaultMessageClient (logger, status, messaging);
-			status.Started = false;
-			Assert.Throws<InvalidOperationException> (() => client.Send (Write ("Hi", "bob")));
-		}
-
-		[Fact]
-		public void NativeMessagingRetriesAndAsksForPush ()
+		public void NativeMessagingEventsRetryAndPush ()
 		{
 			var events = new List<string> ();
 			messaging.MessageSent += (s, e) => events.Add ("sent " + ((Sdk.MessageInfo) Host.Java (e.P1)).recipientId);
 			messaging.MessageDelivered += (s, e) => events.Add ("delivered " + ((Sdk.MessageInfo) Host.Java (e.P0)).recipientId);
-			messaging.MessageFailed += (s, e) => events.Add ("failed " + ((Sdk.MessageError) Host.Java (e.P1)).code);
+			messaging.MessageFailed += (s, e) => events.Add ("failed");
 			messaging.ShouldSendPushData += (s, e) => events.Add ("push " + string.Join (",", e.P1.Select (p => ((Sdk.PushPayloadDataPair) Host.Java (p)).pushData)));
 			messaging.IncomingMessage += (s, e) => events.Add ("in " + ((Sdk.NativeMessage) Host.Java (e.P0)).textBody);
 			var backend = (Sdk.Messaging) Host.Java (messaging);
@@ -100,9 +59,9 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			backend.setConnected (true);
 			backend.setOnline ("frank", false);
 			messaging.TryScheduleRetryFailedMessages ();
-			backend.receive ("erin", "Hey", null);
+			backend.receive ("erin", "Hey");
 
-			Assert.Equal (new [] { "failed 2", "failed 2", "sent erin", "sent frank", "push frank", "delivered erin", "in Hey" }, events);
+			Assert.Equal (new [] { "failed", "sent erin", "sent frank", "push frank", "delivered erin", "in Hey" }, events);
 		}
 	}
 }

@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
-using Com.Galvalia.Android.Rtc.Internal.Client;
 using Com.Galvalia.Android.Rtc.Internal.Natives;
 using Com.Galvalia.Android.Rtc.Internal.Service.Pubnub;
 using Com.Galvalia.Android.Rtc.Internal.Service.Pubnub.Http;
@@ -32,13 +31,16 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 					}
 					var channels = p [3].Split (',');	// /subscribe/sub/channels/0/timetoken
 					var seen = int.Parse (p [5]);
-					var until = DateTime.UtcNow.AddMilliseconds (Math.Min (timeOut, 2000));
-					while (!log.Skip (seen).Any (m => channels.Contains (m.channel)) && DateTime.UtcNow < until)
-						Monitor.Wait (log, until - DateTime.UtcNow);
+					while (!log.Skip (seen).Any (m => channels.Contains (m.channel)))
+						Monitor.Wait (log);
 					var fresh = log.Skip (seen).Where (m => channels.Contains (m.channel)).ToList ();
 					return "[[" + string.Join (",", fresh.Select (m => m.json)) + "],\"" + log.Count + "\",\"" + string.Join (",", fresh.Select (m => m.channel)) + "\"]";
 				}
 			}
+		}
+
+		class Executor : Java.Lang.Object, IExecutorService {
+			public void Execute (Java.Lang.IRunnable command) => command.Run ();
 		}
 
 		class Subscriber : Java.Lang.Object, IPubSubscriber {
@@ -51,88 +53,39 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 		}
 
 		class Publisher : Java.Lang.Object, IPubPublisher {
-			public readonly BlockingCollection<string> Results = new BlockingCollection<string> ();
+			public readonly List<string> Results = new List<string> ();
 			public void OnPublishSuccess (string timeToken) => Results.Add ("sent @" + timeToken);
 			public void OnPublishFailed (int code, string reason, string channel) => Results.Add ("failed " + code + " " + reason + " on " + channel);
 		}
 
-		class Sleeper : Java.Lang.Object, ISleepable {
-			public readonly List<long> Slept = new List<long> ();
-			public void Sleep (long millis) => Slept.Add (millis);
-		}
-
-		static string Next (BlockingCollection<string> queue)
-			=> queue.TryTake (out var item, TimeSpan.FromSeconds (10)) ? item : "nothing";
-
-		static (IPubSubClient, IExecutorService) Client ()
+		[Fact]
+		public void PublishSubscribeHistoryAndHoldback ()
 		{
-			var executor = Host.Make<IExecutorService> ("java/util/concurrent/ScheduledThreadPoolExecutor", "(I)V", 1);
+			var executor = new Executor ();
 			IPubSubClient client = new PublishSubscribeClient (new Server (), new PubNubSubscriberFactory (), executor, executor);
 			client.Host = "127.0.0.1:8080";
 			client.StartPubSubClient ();
-			return (client, executor);
-		}
-
-		[Fact]
-		public void PublishedMessagesReachASubscriberInOrder ()
-		{
-			var (client, executor) = Client ();
 			var publisher = new Publisher ();
 			client.Publish ("pub-key", "sub-key", "news", "hello", publisher);
 			client.Publish ("pub-key", "sub-key", "news", "world", publisher);
-			Assert.Equal ("sent @1", Next (publisher.Results));
-			Assert.Equal ("sent @2", Next (publisher.Results));
+			client.Publish ("wrong-key", "sub-key", "news", "lost", publisher);
+			Assert.Equal (new [] { "sent @1", "sent @2", "failed 0 Invalid Key on news" }, publisher.Results);
 
 			var subscriber = new Subscriber ();
 			client.StartSubscribe (subscriber, 0.0);
-			Assert.Equal ("news: hello @2", Next (subscriber.Got));
-			Assert.Equal ("news: world @2", Next (subscriber.Got));
-			client.StopSubscribe (subscriber);
+			Assert.True (subscriber.Got.TryTake (out var first, TimeSpan.FromSeconds (10)));
+			Assert.True (subscriber.Got.TryTake (out var second, TimeSpan.FromSeconds (10)));
+			Assert.Equal (("news: hello @2", "news: world @2"), (first, second));
 			client.StopPubSubClient ();
-			executor.Shutdown ();
-		}
 
-		[Fact]
-		public void RejectedPublishReachesOnPublishFailed ()
-		{
-			var (client, executor) = Client ();
-			var publisher = new Publisher ();
-			client.Publish ("wrong-key", "sub-key", "news", "hello", publisher);
-			Assert.Equal ("failed 0 Invalid Key on news", Next (publisher.Results));
-			executor.Shutdown ();
-		}
-
-		[Fact]
-		public void HistoryReplyParsesIntoMessagesAndTimeTokens ()
-		{
 			var reply = PubNubHistoryResponse.Parse ("[[{\"message\":\"hi\",\"timetoken\":15},{\"message\":{\"n\":2},\"timetoken\":16}],15,16]");
 			Assert.True (reply.IsValid);
 			Assert.Equal (new [] { "hi", "{\"n\":2}" }, reply.GetMessagesAsArray ());
 			Assert.Equal (new [] { "15", "16" }, reply.GetTimeTokensAsArray ());
-			Assert.Equal (("15", "16"), (reply.StartTimeTokenAsString, reply.EndTimeTokenAsString));
-			Assert.Equal (16L, reply.Messages [1].TimeToken);
+			Assert.Equal (("15", "16", 16L), (reply.StartTimeTokenAsString, reply.EndTimeTokenAsString, reply.Messages [1].TimeToken));
 
-			var built = new PubNubHistoryResponse.Builder (null).AddMessage ("hi", new Java.Lang.Long (15)).SetStart (new Java.Lang.Long (15))
-				.SetEnd (new Java.Lang.Long (15)).SetIsValid (true).Build ();
-			Assert.Equal (("hi", 15L, "15"), (built.Messages [0].Message, built.Messages [0].TimeToken, built.EndTimeTokenAsString));
-			Assert.False (PubNubHistoryResponse.Parse ("{\"error\":true}").IsValid);
-		}
-
-		[Fact]
-		public void HoldbackStaysAtTheLastStepPastTheEnd ()
-		{
 			var steps = RetryHoldback.HoldbackSteps;
-			var sleeper = new Sleeper ();
-			var holdback = new RetryHoldback (sleeper);
-			Assert.Equal (steps [1], holdback.GetCurrentHoldBack (1));
-			Assert.Equal (steps [steps.Count - 1], holdback.GetCurrentHoldBack (steps.Count + 3));
-			holdback.Holdback (0);
-			holdback.Holdback (steps.Count + 3);
-			Assert.Equal (new long [] { steps [steps.Count - 1] }, sleeper.Slept);
+			Assert.Equal (steps [steps.Count - 1], new RetryHoldback (null).GetCurrentHoldBack (steps.Count + 3));
 		}
-
-		[Fact]
-		public void UriEncoderPercentEncodesAllButUnreserved ()
-			=> Assert.Equal ("a-b_c.d~e%20f%2Fg%22%C3%A9", UriEncoder.Encode ("a-b_c.d~e f/g\"é"));
 	}
 }

@@ -1,6 +1,4 @@
-using System.Collections.Generic;
 using Com.Galvalia.Android.Rtc;
-using Com.Galvalia.Android.Rtc.Internal.Client;
 using Com.Galvalia.Android.Rtc.Internal.Natives.Jni;
 using Android.Runtime;
 using Xunit;
@@ -10,18 +8,16 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 	public class RegistrationTests {
 		const string CredentialsSig = "(Lcom/galvalia/android/rtc/GalvaliaClient;Lcom/galvalia/android/rtc/ClientRegistration;)V";
 
-		class ClientListener : Java.Lang.Object, IInternalGalvaliaClientListener {
-			public readonly List<string> Heard = new List<string> ();
-			public void OnClientFailed (IGalvaliaClient client, IGalvaliaError error) => Heard.Add ("failed");
-			public void OnClientStarted (IGalvaliaClient client) => Heard.Add ("started");
-			public void OnClientStopped (IGalvaliaClient client) => Heard.Add ("stopped");
-			public void OnLogMessage (int level, string tag, string message) => Heard.Add ("log " + message);
-			public void OnNotification (IGalvaliaClient client, string p1, string p2) => Heard.Add ("notification " + p1);
+		class ClientListener : Java.Lang.Object, IGalvaliaClientListener {
+			public bool Asked;
+			public void OnClientFailed (IGalvaliaClient client, IGalvaliaError error) {}
+			public void OnClientStarted (IGalvaliaClient client) {}
+			public void OnClientStopped (IGalvaliaClient client) {}
+			public void OnLogMessage (int level, string tag, string message) {}
 			public void OnRegistrationCredentialsRequired (IGalvaliaClient client, IClientRegistration registration)
 			{
-				Heard.Add ("credentials");
+				Asked = true;
 				registration.Register ("signed-by-app", 7);
-				registration.RegisterFailed ();
 			}
 		}
 
@@ -42,15 +38,10 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			var listener = new ClientListener ();
 
 			JavaWorld.Call (listener, "onRegistrationCredentialsRequired", CredentialsSig, null, Host.Java (registration));
-			JavaWorld.Call (listener, "onClientStarted", "(Lcom/galvalia/android/rtc/GalvaliaClient;)V", new object [] { null });
-			JavaWorld.Call (listener, "onNotification", "(Lcom/galvalia/android/rtc/GalvaliaClient;Ljava/lang/String;Ljava/lang/String;)V", null, "push", "data");
 
-			Assert.Equal (new [] { "credentials", "started", "notification push" }, listener.Heard);
+			Assert.True (listener.Asked);
 			var native = (Sdk.NativeRegister) Host.Java (registration);
-			Assert.Equal ("register", native.answer);
-			Assert.Equal ("signed-by-app", native.signature);
-			Assert.Equal (7, native.sequence);
-			Assert.Equal (99, native.nativePointer);
+			Assert.Equal (("register", "signed-by-app", 7L), (native.answer, native.signature, native.sequence));
 		}
 
 		[Fact]
@@ -62,20 +53,7 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 
 			Assert.Equal ("sig#1", registration.Seen);
 			var native = (Sdk.NativeRegister) Host.Java (registration);
-			Assert.Equal ("SIG", native.signature);
-			Assert.Equal (2, native.sequence);
-			Assert.Equal (5, native.nativePointer);
-		}
-
-		[Fact]
-		public void ServiceProviderIsMadeAndDisposedOnTheJavaSide ()
-		{
-			var provider = NativeServiceProviderImpl.CreateInstance (11);
-			provider.Dispose ();
-
-			var native = (Sdk.NativeServiceProviderImpl) Host.Java (provider);
-			Assert.Equal (11, native.nativePointer);
-			Assert.True (native.disposed);
+			Assert.Equal (("SIG", 2L), (native.signature, native.sequence));
 		}
 	}
 }

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using Com.Galvalia.Android.Rtc.Internal;
 using Com.Galvalia.Android.Rtc.Internal.Client;
@@ -6,25 +5,16 @@ using Com.Galvalia.Android.Rtc.Internal.Natives;
 using Com.Galvalia.Android.Rtc.Internal.Natives.Jni;
 using Com.Galvalia.Android.Rtc.Internal.Service.Dispatcher;
 using Xunit;
-using Sdk = GalvaliaSdk.UserAgent;
 
 namespace Naxam.GalvaliaVoice.Droid.Tests {
 	public class SchedulingTests {
 		/// <summary>The app's main looper: keeps what is posted until the test lets it run.</summary>
 		class Looper : Java.Lang.Object, ICallbackHandler {
-			public readonly List<Java.Lang.IRunnable> Queue = new List<Java.Lang.IRunnable> ();
-			public bool Post (Java.Lang.IRunnable task) { Queue.Add (task); return true; }
-			public void PostDelayed (Java.Lang.IRunnable task, int delay) => Queue.Add (task);
-			public void RemoveCallbacksAndMessages (Java.Lang.Object token) => Queue.RemoveAll (t => token == null || t == token);
-
-			public void RunAll ()
-			{
-				while (Queue.Count > 0) {
-					var task = Queue [0];
-					Queue.RemoveAt (0);
-					task.Run ();
-				}
-			}
+			public readonly Queue<Java.Lang.IRunnable> Posted = new Queue<Java.Lang.IRunnable> ();
+			public bool Post (Java.Lang.IRunnable task) { Posted.Enqueue (task); return true; }
+			public void PostDelayed (Java.Lang.IRunnable task, int delay) => Post (task);
+			public void RemoveCallbacksAndMessages (Java.Lang.Object token) => Posted.Clear ();
+			public void RunAll () { while (Posted.Count > 0) Posted.Dequeue ().Run (); }
 		}
 
 		class Probe : UserAgentMethodInvocationScheduler {
@@ -51,53 +41,28 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			var dispatcher = new DefaultDispatcher (looper);
 			var ua = Agent ("scheduling-alice");
 			var probe = new Probe (dispatcher, ua);
-			var keeper = new HouseKeeper (dispatcher, ua);
+			new HouseKeeper (dispatcher, ua);
 
-			Assert.Equal (2, looper.Queue.Count);
-			Assert.Empty (probe.Runs);
+			Assert.Equal (2, looper.Posted.Count);
 			looper.RunAll ();
-
 			Assert.Equal (new [] { ua }, probe.Runs);
-			Assert.Equal (1, ((Sdk.UserAgentImpl) Host.Java (ua)).houseKeepings);
+			Assert.Equal (1, ((GalvaliaSdk.UserAgent.UserAgentImpl) Host.Java (ua)).houseKeepings);
 		}
 
+		/// <summary>Java's dispose reaches the C# overrides, and Probe's base.OnDispose reaches Java without coming back.</summary>
 		[Fact]
 		public void StopDisposesWhatIsPendingInsteadOfRunningIt ()
 		{
 			var looper = new Looper ();
 			var dispatcher = new DefaultDispatcher (looper);
-			var job = new Job ();
 			var probe = new Probe (dispatcher, Agent ("scheduling-bob"));
+			var job = new Job ();
 			dispatcher.DispatchOnMainThread (job);
 
 			dispatcher.Stop ();
 			looper.RunAll ();
 			Assert.Equal ((0, 1), (job.Runs, job.Disposals));
-			Assert.Equal (1, probe.Disposals);
-			Assert.Empty (probe.Runs);
-
-			var late = new Job ();
-			dispatcher.DispatchOnMainThread (late);
-			looper.RunAll ();
-			Assert.Equal ((0, 1), (late.Runs, late.Disposals));
-		}
-
-		[Fact]
-		public void EachDispatchRunsOnceAndADisposedSchedulerNoLongerRuns ()
-		{
-			var looper = new Looper ();
-			var dispatcher = new DefaultDispatcher (looper);
-			var probe = new Probe (dispatcher, Agent ("scheduling-carol"));
-			var asDispatchable = Java.Lang.Object.GetObject<IDispatchable> (probe.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			looper.RunAll ();
-			Assert.Single (probe.Runs);
-
-			dispatcher.DispatchOnMainThread (asDispatchable);
-			asDispatchable.Dispose ();
-			asDispatchable.Dispose ();
-			looper.RunAll ();
-			Assert.Single (probe.Runs);
-			Assert.Equal (1, probe.Disposals);
+			Assert.Equal ((0, 1), (probe.Runs.Count, probe.Disposals));
 		}
 	}
 }

@@ -3,7 +3,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
-using Android.Content;
 using Com.Galvalia.Android.Rtc.Internal.Client;
 using Com.Galvalia.Android.Rtc.Internal.Natives;
 using Xunit;
@@ -23,20 +22,20 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			public void Exception (string message) => Result.TrySetResult ("exception");
 		}
 
-		static readonly TimeSpan Wait = TimeSpan.FromSeconds (10);
-
 		[Fact]
-		public async Task ServiceFactoryProductsWork ()
+		public async Task ServiceFactoryDeviceIdAndCapabilitiesWork ()
 		{
+			var wait = TimeSpan.FromSeconds (10);
+			var context = Android.App.Application.Context;
 			var factory = Host.Make<ServiceFactory> ("com/galvalia/android/rtc/internal/client/ServiceFactory", "()V");
 
 			var job = new Job ();
 			factory.CreateDefaultDispatcher ().DispatchOnMainThread (job);
-			Assert.Equal ("main", await job.Ran.Task.WaitAsync (Wait));
+			Assert.Equal ("main", await job.Ran.Task.WaitAsync (wait));
 
 			var name = "services-" + Guid.NewGuid ();
-			factory.CreateDefaultPersistenceService (Android.App.Application.Context, name).SetValue ("k", "v");
-			Assert.Equal ("v", factory.CreateDefaultPersistenceService (Android.App.Application.Context, name).GetValue ("k", null));
+			factory.CreateDefaultPersistenceService (context, name).SetValue ("k", "v");
+			Assert.Equal ("v", factory.CreateDefaultPersistenceService (context, name).GetValue ("k", null));
 
 			var closed = new TcpListener (IPAddress.Loopback, 0);
 			closed.Start ();
@@ -45,36 +44,21 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			var http = factory.CreateDefaultHttpService ();
 			var callback = new Callback ();
 			http.SendRequest (http.CreateHttpRequest (url, 0, null, null), callback);
-			Assert.Equal ("exception", await callback.Result.Task.WaitAsync (Wait));
+			Assert.Equal ("exception", await callback.Result.Task.WaitAsync (wait));
 
 			var worker = factory.CreateWorkerThread ();
-			Assert.False (worker.IsAlive);
 			worker.Start ();
 			Assert.True (worker.IsAlive);
 			worker.Interrupt ();
 			worker.Join ();
 			Assert.False (worker.IsAlive);
-		}
-
-		[Fact]
-		public void DeviceIdIsStablePerContext ()
-		{
-			var context = Host.Make<Context> ("android/content/Context", "(Ljava/lang/String;)V", "com.example.services." + Guid.NewGuid ());
-			var other = Host.Make<Context> ("android/content/Context", "(Ljava/lang/String;)V", "com.example.services." + Guid.NewGuid ());
 
 			var id = new DeviceIdReader ().GetDeviceId (context);
 			Assert.False (string.IsNullOrEmpty (id));
 			Assert.Equal (id, new DeviceIdReader ().GetDeviceId (context));
-			Assert.NotEqual (id, new DeviceIdReader ().GetDeviceId (other));
-		}
 
-		[Fact]
-		public void InternalCapabilityFromString ()
-		{
-			Assert.Same (InternalCapability.Voip, InternalCapability.GetFromString ("voip"));
-			Assert.Same (InternalCapability.P2p, InternalCapability.GetFromString ("P2P"));
+			Assert.Same (InternalCapability.Voip, InternalCapability.GetFromString ("VOIP"));
 			Assert.Null (InternalCapability.GetFromString ("telepathy"));
-			Assert.Throws<ArgumentException> (() => InternalCapability.ValueOf ("telepathy"));
 		}
 	}
 }

@@ -1,5 +1,4 @@
 // Stands in for the Java enums com.galvalia.android.rtc.calling.CallState, calling.CallEndCause and rtc.ErrorType.
-using System;
 using System.Linq;
 using Android.Runtime;
 
@@ -9,12 +8,10 @@ namespace GalvaliaSdk.Calling {
 		readonly string n;
 		readonly int o;
 		protected JavaEnumValue (string name, int ordinal) { n = name; o = ordinal; }
-		public string name () => n;
 		public int ordinal () => o;
 		public override string ToString () => n;
 
-		protected static T ValueOf<T> (T [] values, string name) where T : JavaEnumValue
-			=> values.FirstOrDefault (v => v.n == name) ?? throw new ArgumentException ("No enum constant " + typeof (T).Name + "." + name);
+		protected static T ValueOf<T> (T [] values, string name) where T : JavaEnumValue => values.First (v => v.n == name);
 	}
 
 	[JavaClass ("com/galvalia/android/rtc/calling/CallState")]
@@ -33,18 +30,8 @@ namespace GalvaliaSdk.Calling {
 	public sealed class CallEndCause : JavaEnumValue {
 		CallEndCause (string name, int ordinal) : base (name, ordinal) {}
 		public static readonly CallEndCause NONE = new CallEndCause ("NONE", 0);
-		public static readonly CallEndCause TIMEOUT = new CallEndCause ("TIMEOUT", 1);
-		public static readonly CallEndCause DENIED = new CallEndCause ("DENIED", 2);
-		public static readonly CallEndCause NO_ANSWER = new CallEndCause ("NO_ANSWER", 3);
-		public static readonly CallEndCause FAILURE = new CallEndCause ("FAILURE", 4);
-		public static readonly CallEndCause HUNG_UP = new CallEndCause ("HUNG_UP", 5);
-		public static readonly CallEndCause CANCELED = new CallEndCause ("CANCELED", 6);
-		public static readonly CallEndCause OTHER_DEVICE_ANSWERED = new CallEndCause ("OTHER_DEVICE_ANSWERED", 7);
-		public static CallEndCause [] values () => new [] { NONE, TIMEOUT, DENIED, NO_ANSWER, FAILURE, HUNG_UP, CANCELED, OTHER_DEVICE_ANSWERED };
-		public static CallEndCause valueOf (string name) => ValueOf (values (), name);
-
-		/// <summary>The cause for the native layer's end-cause code (its ordinal); an unknown code is a FAILURE.</summary>
-		public static CallEndCause fromCode (int code) => code >= 0 && code < values ().Length ? values () [code] : FAILURE;
+		public static readonly CallEndCause HUNG_UP = new CallEndCause ("HUNG_UP", 1);
+		public static CallEndCause [] values () => new [] { NONE, HUNG_UP };
 	}
 
 	[JavaClass ("com/galvalia/android/rtc/ErrorType")]

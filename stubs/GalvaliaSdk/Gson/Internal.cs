@@ -2,6 +2,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using Android.Runtime;
 
 namespace GalvaliaSdk.Gson {
@@ -10,19 +11,13 @@ namespace GalvaliaSdk.Gson {
 		object construct ();
 	}
 
-	/// <summary>Makes the ObjectConstructor of a type: a list, a set, a map, or a Java-side class with a no-argument constructor.</summary>
+	/// <summary>Makes the ObjectConstructor of a collection or map type: a map, a set or a list.</summary>
 	[JavaClass ("com/galvalia/gson/internal/ConstructorConstructor")]
 	public sealed class ConstructorConstructor {
 		public ObjectConstructor get (TypeToken type)
-		{
-			var ctor = type.getRawType ().JavaType?.GetConstructor (Type.EmptyTypes);
-			Func<object> make = type.Is ("java/util/Map") ? () => new Dictionary<object, object> ()
+			=> new Made (type.Is ("java/util/Map") ? () => new Dictionary<object, object> ()
 				: type.Is ("java/util/Set") ? () => new HashSet<object> ()
-				: type.Is ("java/util/Collection") ? () => new List<object> ()
-				: ctor != null ? () => ctor.Invoke (null)
-				: throw new InvalidOperationException ("Unable to create an instance of " + type);
-			return new Made (make);
-		}
+				: () => new List<object> ());
 
 		[JavaClass ("com/galvalia/gson/internal/ConstructorConstructor$1")]
 		sealed class Made : ObjectConstructor {
@@ -60,29 +55,16 @@ namespace GalvaliaSdk.Gson {
 
 			public override object read (JsonReader reader)
 			{
-				if (reader.Peek () == System.Text.Json.JsonTokenType.Null) {
-					reader.nextNull ();
-					return null;
-				}
-				var collection = JavaWorld.Call (constructor, "construct", "()Ljava/lang/Object;");
+				var collection = (ICollection<object>) JavaWorld.Call (constructor, "construct", "()Ljava/lang/Object;");
 				reader.beginArray ();
-				while (reader.hasNext ()) {
-					var item = elementAdapter.read (reader);
-					if (collection is IList list)
-						list.Add (item);
-					else
-						((ICollection<object>) collection).Add (item);
-				}
+				while (reader.hasNext ())
+					collection.Add (elementAdapter.read (reader));
 				reader.endArray ();
 				return collection;
 			}
 
 			public override void write (JsonWriter writer, object collection)
 			{
-				if (collection == null) {
-					writer.nullValue ();
-					return;
-				}
 				writer.beginArray ();
 				foreach (var item in (IEnumerable) collection)
 					elementAdapter.write (writer, item);
@@ -95,13 +77,8 @@ namespace GalvaliaSdk.Gson {
 	[JavaClass ("com/galvalia/gson/internal/bind/MapTypeAdapterFactory")]
 	public sealed class MapTypeAdapterFactory : TypeAdapterFactory {
 		readonly ConstructorConstructor constructorConstructor;
-		internal readonly bool complexMapKeySerialization;
 
-		public MapTypeAdapterFactory (ConstructorConstructor constructorConstructor, bool complexMapKeySerialization)
-		{
-			this.constructorConstructor = constructorConstructor;
-			this.complexMapKeySerialization = complexMapKeySerialization;
-		}
+		public MapTypeAdapterFactory (ConstructorConstructor constructorConstructor, bool complexMapKeySerialization) { this.constructorConstructor = constructorConstructor; }
 
 		public TypeAdapter create (Gson gson, TypeToken type)
 		{
@@ -121,36 +98,24 @@ namespace GalvaliaSdk.Gson {
 			{
 				this.keyAdapter = keyAdapter;
 				this.valueAdapter = valueAdapter;
-				this.constructor = constructor ?? fallbackConstructor;
+				this.constructor = constructor;
 			}
 
 			public override object read (JsonReader reader)
 			{
-				if (reader.Peek () == System.Text.Json.JsonTokenType.Null) {
-					reader.nextNull ();
-					return null;
-				}
 				var map = (IDictionary) JavaWorld.Call (constructor, "construct", "()Ljava/lang/Object;");
 				reader.beginObject ();
-				while (reader.hasNext ()) {
-					var key = keyAdapter.read (reader);
-					if (map.Contains (key))
-						throw new InvalidOperationException ("duplicate key: " + key);
-					map [key] = valueAdapter.read (reader);
-				}
+				while (reader.hasNext ())
+					map [keyAdapter.read (reader)] = valueAdapter.read (reader);
 				reader.endObject ();
 				return map;
 			}
 
 			public override void write (JsonWriter writer, object map)
 			{
-				if (map == null) {
-					writer.nullValue ();
-					return;
-				}
 				writer.beginObject ();
 				foreach (DictionaryEntry e in (IDictionary) map) {
-					writer.name (ValueAdapter.KeyName (e.Key));
+					writer.name (Convert.ToString (e.Key, CultureInfo.InvariantCulture));
 					valueAdapter.write (writer, e.Value);
 				}
 				writer.endObject ();

@@ -1,10 +1,8 @@
 // Stands in for Gson's com.galvalia.gson.stream.JsonReader and JsonWriter: streaming JSON handed on to System.Text.Json.
-using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Text;
-using System.Text.Encodings.Web;
 using System.Text.Json;
 using Android.Runtime;
 
@@ -26,30 +24,19 @@ namespace GalvaliaSdk.Gson {
 				}));
 		}
 
-		/// <summary>The kind of the next token; None at the end of the document.</summary>
-		public JsonTokenType Peek () => next < tokens.Count ? tokens [next].type : JsonTokenType.None;
+		(JsonTokenType type, string text) Take () => tokens [next++];
 
-		string Take (params JsonTokenType [] expected)
-		{
-			var kind = Peek ();
-			if (Array.IndexOf (expected, kind) < 0)
-				throw new InvalidOperationException ("Expected " + string.Join (" or ", expected) + " but was " + kind + " at token " + next);
-			return tokens [next++].text;
-		}
-
-		public void beginArray () => Take (JsonTokenType.StartArray);
-		public void endArray () => Take (JsonTokenType.EndArray);
-		public void beginObject () => Take (JsonTokenType.StartObject);
-		public void endObject () => Take (JsonTokenType.EndObject);
-		public bool hasNext () => Peek () is not (JsonTokenType.EndArray or JsonTokenType.EndObject or JsonTokenType.None);
-		public string nextName () => Take (JsonTokenType.PropertyName);
-		public void nextNull () => Take (JsonTokenType.Null);
-		public bool nextBoolean () { Take (JsonTokenType.True, JsonTokenType.False); return tokens [next - 1].type == JsonTokenType.True; }
+		public void beginArray () => Take ();
+		public void endArray () => Take ();
+		public void beginObject () => Take ();
+		public void endObject () => Take ();
+		public bool hasNext () => next < tokens.Count && tokens [next].type is not (JsonTokenType.EndArray or JsonTokenType.EndObject);
 		/// <summary>A string or number; a name too, when read as a map key.</summary>
-		public string nextString () => Take (JsonTokenType.String, JsonTokenType.Number, JsonTokenType.PropertyName);
-		public int nextInt () => int.Parse (nextString (), NumberStyles.Integer, CultureInfo.InvariantCulture);
-		public long nextLong () => long.Parse (nextString (), NumberStyles.Integer, CultureInfo.InvariantCulture);
-		public double nextDouble () => double.Parse (nextString (), NumberStyles.Float, CultureInfo.InvariantCulture);
+		public string nextString () => Take ().text;
+		public bool nextBoolean () => Take ().type == JsonTokenType.True;
+		public int nextInt () => int.Parse (nextString (), CultureInfo.InvariantCulture);
+		public long nextLong () => long.Parse (nextString (), CultureInfo.InvariantCulture);
+		public double nextDouble () => double.Parse (nextString (), CultureInfo.InvariantCulture);
 	}
 
 	/// <summary>Writes compact JSON into a string through System.Text.Json's Utf8JsonWriter; toString gives it.</summary>
@@ -58,22 +45,17 @@ namespace GalvaliaSdk.Gson {
 		readonly MemoryStream output = new MemoryStream ();
 		readonly Utf8JsonWriter writer;
 
-		public JsonWriter ()
-		{
-			writer = new Utf8JsonWriter (output, new JsonWriterOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping });
-		}
+		public JsonWriter () { writer = new Utf8JsonWriter (output); }
 
 		public JsonWriter beginArray () { writer.WriteStartArray (); return this; }
 		public JsonWriter endArray () { writer.WriteEndArray (); return this; }
 		public JsonWriter beginObject () { writer.WriteStartObject (); return this; }
 		public JsonWriter endObject () { writer.WriteEndObject (); return this; }
 		public JsonWriter name (string name) { writer.WritePropertyName (name); return this; }
-		public JsonWriter nullValue () { writer.WriteNullValue (); return this; }
-		public JsonWriter value (string value) { if (value == null) writer.WriteNullValue (); else writer.WriteStringValue (value); return this; }
+		public JsonWriter value (string value) { writer.WriteStringValue (value); return this; }
 		public JsonWriter value (bool value) { writer.WriteBooleanValue (value); return this; }
 		public JsonWriter value (long value) { writer.WriteNumberValue (value); return this; }
 		public JsonWriter value (double value) { writer.WriteNumberValue (value); return this; }
-		public void flush () => writer.Flush ();
 
 		public override string ToString ()
 		{

@@ -27,7 +27,5 @@ namespace GalvaliaSdk.Messaging {
 		public const string ClientOnDelivered = "(" + Client + "Lcom/galvalia/android/rtc/messaging/MessageDeliveryInfo;)V";
 		public const string ClientOnFailed = "(" + Client + Message + "Lcom/galvalia/android/rtc/messaging/MessageFailureInfo;)V";
 		public const string ClientOnPushData = "(" + Client + Message + "Ljava/util/List;)V";
-
-		public static long Now () => System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
 	}
 }

@@ -1,7 +1,6 @@
 // Stands in for com.galvalia.android.rtc.internal.natives.jni.Messaging: the native messaging layer and, in memory,
-// the messaging backend behind it (who is connected, who is online, which messages failed and wait for a retry).
+// the backend behind it (connected or not, who is offline, which messages failed and wait for a retry).
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
@@ -14,69 +13,50 @@ namespace GalvaliaSdk.Messaging {
 		readonly HashSet<string> offline = new HashSet<string> ();
 		readonly List<NativeMessage> failed = new List<NativeMessage> ();
 		object listener;
-		bool connected = true, disposed;
+		bool connected = true;
 
-		public Messaging (string localUserId)
-		{
-			this.localUserId = localUserId ?? throw new ArgumentNullException (nameof (localUserId));
-		}
+		public Messaging (string localUserId) { this.localUserId = localUserId; }
 
 		public virtual void setEventListener (object listener) => this.listener = listener;
 
-		/// <summary>Header keys and values are parallel arrays.</summary>
+		// Header keys and values are parallel arrays.
 		public virtual void sendMessage (string messageId, string [] recipientIds, string [] headerKeys, string [] headerValues, string textBody, long timestamp)
 		{
-			if (disposed)
-				throw new InvalidOperationException ("Messaging is disposed");
-			headerKeys = headerKeys ?? new string [0];
-			headerValues = headerValues ?? new string [0];
-			if (headerKeys.Length != headerValues.Length)
-				throw new ArgumentException ("Header keys and values differ in length");
 			var headers = new Dictionary<string, string> ();
 			for (int i = 0; i < headerKeys.Length; i++)
 				headers [headerKeys [i]] = headerValues [i];
 			Deliver (new NativeMessage (messageId, localUserId, recipientIds, headers, textBody, timestamp));
 		}
 
-		/// <summary>Sends again the messages that failed while not connected.</summary>
 		public virtual void tryScheduleRetryFailedMessages ()
 		{
-			if (!connected || disposed)
-				return;
 			var retry = failed.ToArray ();
 			failed.Clear ();
 			foreach (var m in retry)
 				Deliver (m);
 		}
 
-		public virtual void dispose ()
-		{
-			disposed = true;
-			listener = null;
-			failed.Clear ();
-		}
+		public virtual void dispose () => listener = null;
 
 		void Deliver (NativeMessage m)
 		{
-			if (m.recipientIds.Length == 0 || m.recipientIds.Any (string.IsNullOrEmpty)) {
-				Fire ("onMessageFailed", Sig.OnFailed, m, new MessageError (m.messageId, null, MessageError.NO_RECIPIENT, "Message has no valid recipient"));
+			if (m.recipientIds.Length == 0) {
+				Fire ("onMessageFailed", Sig.OnFailed, m, new MessageError ("No recipient"));
 				return;
 			}
 			if (!connected) {
 				failed.Add (m);
-				foreach (var r in m.recipientIds)
-					Fire ("onMessageFailed", Sig.OnFailed, m, new MessageError (m.messageId, r, MessageError.NOT_CONNECTED, "Not connected"));
+				Fire ("onMessageFailed", Sig.OnFailed, m, new MessageError ("Not connected"));
 				return;
 			}
 			foreach (var r in m.recipientIds)
-				Fire ("onMessageSent", Sig.OnSent, m, new MessageInfo (m.messageId, r, Sig.Now ()));
+				Fire ("onMessageSent", Sig.OnSent, m, new MessageInfo (r));
 			var away = m.recipientIds.Where (offline.Contains).ToList ();
-			if (away.Count > 0) {
-				var payload = (sbyte []) (Array) Encoding.UTF8.GetBytes (m.messageId + "\n" + m.senderId);
-				Fire ("onShouldSendPushData", Sig.OnPushData, m, away.Select (r => (object) new PushPayloadDataPair (payload, r)).ToList ());
-			}
+			if (away.Count > 0)
+				Fire ("onShouldSendPushData", Sig.OnPushData, m,
+					away.Select (r => (object) new PushPayloadDataPair ((sbyte []) (Array) Encoding.UTF8.GetBytes (m.messageId), r)).ToList ());
 			foreach (var r in m.recipientIds.Except (away))
-				Fire ("onMessageDelivered", Sig.OnDelivered, new MessageInfo (m.messageId, r, Sig.Now ()));
+				Fire ("onMessageDelivered", Sig.OnDelivered, new MessageInfo (r));
 		}
 
 		void Fire (string name, string sig, params object [] args)
@@ -89,7 +69,7 @@ namespace GalvaliaSdk.Messaging {
 
 		public void setConnected (bool connected) => this.connected = connected;
 
-		/// <summary>An offline recipient is sent push data instead of being delivered to.</summary>
+		// An offline recipient gets push data instead of the message.
 		public void setOnline (string userId, bool online)
 		{
 			if (online)
@@ -98,16 +78,9 @@ namespace GalvaliaSdk.Messaging {
 				offline.Add (userId);
 		}
 
-		/// <summary>A message from another user reaches this one; returns its id.</summary>
-		public string receive (string senderId, string textBody, IDictionary headers)
-		{
-			var h = new Dictionary<string, string> ();
-			if (headers != null)
-				foreach (DictionaryEntry e in headers)
-					h [(string) e.Key] = (string) e.Value;
-			var m = new NativeMessage (Guid.NewGuid ().ToString (), senderId, new [] { localUserId }, h, textBody, Sig.Now ());
-			Fire ("onIncomingMessage", Sig.OnIncoming, m);
-			return m.messageId;
-		}
+		// A message from another user reaches this one.
+		public void receive (string senderId, string textBody) =>
+			Fire ("onIncomingMessage", Sig.OnIncoming, new NativeMessage (Guid.NewGuid ().ToString (), senderId, new [] { localUserId },
+				new Dictionary<string, string> (), textBody, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ()));
 	}
 }

@@ -1,34 +1,28 @@
 // Stands in for the SDK's message value classes: messaging.WritableMessage, jni.NativeMessage, natives.MessageInfo,
 // natives.MessageError, natives.PushPayloadDataPair, and the client's Message, MessageDeliveryInfo and MessageFailureInfo.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Runtime;
 
 namespace GalvaliaSdk.Messaging {
-	/// <summary>A message the app writes: recipients, text body and headers.</summary>
+	// A message the app writes: recipients, text body and headers.
 	[JavaClass ("com/galvalia/android/rtc/messaging/WritableMessage")]
 	public class WritableMessage {
-		readonly List<string> recipients;
-		readonly string textBody;
-		readonly Dictionary<string, string> headers = new Dictionary<string, string> ();
+		public readonly List<string> recipientIds;
+		public readonly string textBody;
+		public readonly Dictionary<string, string> headers = new Dictionary<string, string> ();
 
 		public WritableMessage (IList recipientIds, string textBody, IDictionary headers)
 		{
-			recipients = recipientIds == null ? new List<string> () : recipientIds.Cast<string> ().ToList ();
-			this.textBody = textBody ?? "";
-			if (headers != null)
-				foreach (DictionaryEntry e in headers)
-					this.headers [(string) e.Key] = (string) e.Value;
+			this.recipientIds = recipientIds.Cast<string> ().ToList ();
+			this.textBody = textBody;
+			foreach (DictionaryEntry e in headers)
+				this.headers [(string) e.Key] = (string) e.Value;
 		}
-
-		public List<object> getRecipientIds () => recipients.Cast<object> ().ToList ();
-		public string getTextBody () => textBody;
-		public Dictionary<object, object> getHeaders () => headers.ToDictionary (e => (object) e.Key, e => (object) e.Value);
 	}
 
-	/// <summary>A message as the native messaging layer knows it.</summary>
+	// A message as the native messaging layer knows it.
 	[JavaClass ("com/galvalia/android/rtc/internal/natives/jni/NativeMessage")]
 	public class NativeMessage {
 		public readonly string messageId, senderId, textBody;
@@ -40,31 +34,28 @@ namespace GalvaliaSdk.Messaging {
 		{
 			this.messageId = messageId;
 			this.senderId = senderId;
-			this.recipientIds = recipientIds ?? new string [0];
-			this.headers = headers ?? new Dictionary<string, string> ();
+			this.recipientIds = recipientIds;
+			this.headers = headers;
 			this.textBody = textBody;
 			this.timestamp = timestamp;
 		}
 	}
 
-	/// <summary>A message sent to, or delivered to, one recipient.</summary>
+	// A message sent to, or delivered to, one recipient.
 	[JavaClass ("com/galvalia/android/rtc/internal/natives/MessageInfo")]
 	public class MessageInfo {
-		public readonly string messageId, recipientId;
-		public readonly long timestamp;
-		public MessageInfo (string messageId, string recipientId, long timestamp) { this.messageId = messageId; this.recipientId = recipientId; this.timestamp = timestamp; }
+		public readonly string recipientId;
+		public MessageInfo (string recipientId) { this.recipientId = recipientId; }
 	}
 
-	/// <summary>Why a message could not be sent (to one recipient, or to none when recipientId is null).</summary>
+	// Why a message could not be sent.
 	[JavaClass ("com/galvalia/android/rtc/internal/natives/MessageError")]
 	public class MessageError {
-		public const int NO_RECIPIENT = 1, NOT_CONNECTED = 2;
-		public readonly string messageId, recipientId, message;
-		public readonly int code;
-		public MessageError (string messageId, string recipientId, int code, string message) { this.messageId = messageId; this.recipientId = recipientId; this.code = code; this.message = message; }
+		public readonly string message;
+		public MessageError (string message) { this.message = message; }
 	}
 
-	/// <summary>The push payload for a recipient that is not online, and the push data to reach that recipient.</summary>
+	// The push payload for a recipient that is offline, and the push data to reach that recipient.
 	[JavaClass ("com/galvalia/android/rtc/internal/natives/PushPayloadDataPair")]
 	public class PushPayloadDataPair {
 		public readonly sbyte [] payload;
@@ -86,15 +77,13 @@ namespace GalvaliaSdk.Messaging {
 
 	[JavaClass ("com/galvalia/android/rtc/internal/client/messaging/MessageDeliveryInfoImpl")]
 	public class MessageDeliveryInfoImpl : MessageDeliveryInfo {
-		readonly MessageInfo info;
+		public readonly MessageInfo info;
 		public MessageDeliveryInfoImpl (MessageInfo info) { this.info = info; }
-		public string getRecipientId () => info.recipientId;
 	}
 
 	[JavaClass ("com/galvalia/android/rtc/internal/client/messaging/MessageFailureInfoImpl")]
 	public class MessageFailureInfoImpl : MessageFailureInfo {
-		readonly MessageError error;
+		public readonly MessageError error;
 		public MessageFailureInfoImpl (MessageError error) { this.error = error; }
-		public int getErrorCode () => error.code;
 	}
 }

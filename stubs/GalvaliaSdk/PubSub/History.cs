@@ -34,7 +34,7 @@ namespace GalvaliaSdk.PubSub {
 			this.start = start;
 			this.end = end;
 			this.valid = valid;
-			this.messages = (messages ?? new object [0]).Cast<PubNubMessage> ().ToList ();
+			this.messages = messages.Cast<PubNubMessage> ().ToList ();
 		}
 
 		public virtual bool isValid () => valid;
@@ -45,10 +45,7 @@ namespace GalvaliaSdk.PubSub {
 		public virtual string [] getMessagesAsArray () => messages.Select (m => m.getMessage ()).ToArray ();
 		public virtual string [] getTimeTokensAsArray () => messages.Select (m => m.getTimeToken ().ToString (CultureInfo.InvariantCulture)).ToArray ();
 
-		/// <summary>
-		/// Reads a history reply, [[message or {"message":..,"timetoken":..}, ...], start, end]; anything else gives an
-		/// invalid, empty response.
-		/// </summary>
+		/// <summary>Reads a history reply, [[message or {"message":..,"timetoken":..}, ...], start, end]; one it cannot read is not valid.</summary>
 		public static PubNubHistoryResponse parse (string reply)
 		{
 			var builder = new Builder (null);
@@ -57,15 +54,14 @@ namespace GalvaliaSdk.PubSub {
 				var root = doc.RootElement;
 				foreach (var e in root [0].EnumerateArray ()) {
 					if (e.ValueKind == JsonValueKind.Object && e.TryGetProperty ("message", out var m))
-						builder.addMessage (PublishSubscribeClient.Text (m), e.TryGetProperty ("timetoken", out var t) ? Token (t) : null);
+						builder.addMessage (PublishSubscribeClient.Text (m), Token (e.GetProperty ("timetoken")));
 					else
 						builder.addMessage (PublishSubscribeClient.Text (e), null);
 				}
-				builder.setStart (Token (root [1])).setEnd (Token (root [2])).setIsValid (true);
+				return builder.setStart (Token (root [1])).setEnd (Token (root [2])).setIsValid (true).build ();
 			} catch (Exception) {
-				return new Builder (null).setIsValid (false).build ();
+				return new Builder (null).build ();
 			}
-			return builder.build ();
 		}
 
 		static long Token (JsonElement e) => long.Parse (PublishSubscribeClient.Text (e), CultureInfo.InvariantCulture);
@@ -95,7 +91,6 @@ namespace GalvaliaSdk.PubSub {
 	[JavaClass ("com/galvalia/android/rtc/internal/service/pubnub/PubNubGetHistory")]
 	public class PubNubGetHistory {
 		public const int MAX_BATCH_SIZE = 100;
-		const string ListenerResponseSig = "()Lcom/galvalia/android/rtc/internal/service/pubnub/PubNubHistoryListener$ListenerResponse;";
 
 		readonly int tries;
 		readonly PubNubHistoryListener listener;
@@ -126,7 +121,7 @@ namespace GalvaliaSdk.PubSub {
 
 			public PubNubHistoryFetcher (PubNubGetHistory outer, PubNubGetHistory owner)
 			{
-				this.owner = owner ?? outer;
+				this.owner = owner;
 			}
 
 			internal bool Running => running;
@@ -137,7 +132,8 @@ namespace GalvaliaSdk.PubSub {
 				int failures = 0;
 				try {
 					while (running) {
-						var r = (PubNubHistoryListener.ListenerResponse) JavaWorld.Call (listener, "readMessages", ListenerResponseSig);
+						var r = (PubNubHistoryListener.ListenerResponse) JavaWorld.Call (listener, "readMessages",
+							"()Lcom/galvalia/android/rtc/internal/service/pubnub/PubNubHistoryListener$ListenerResponse;");
 						if (!running)
 							return;
 						if (r.requestFailed) {
@@ -178,7 +174,6 @@ namespace GalvaliaSdk.PubSub {
 		readonly List<PubNubMessage> messages = new List<PubNubMessage> ();
 		string start, first, last;
 		int remaining, failures;
-		bool over;
 
 		public PubNubHistoryListener (object httpRequester, string url, object consumer, object executor, int count, string start, string end, bool reverse, object sleepable)
 		{
@@ -199,13 +194,12 @@ namespace GalvaliaSdk.PubSub {
 
 		public virtual ListenerResponse readMessages ()
 		{
-			int batch = Math.Min (remaining, PubNubGetHistory.MAX_BATCH_SIZE);
-			var query = "?count=" + batch + "&include_token=true" + (start != null ? "&start=" + start : "")
+			var query = "?count=" + Math.Min (remaining, PubNubGetHistory.MAX_BATCH_SIZE) + "&include_token=true" + (start != null ? "&start=" + start : "")
 				+ (end != null ? "&end=" + end : "") + (reverse ? "&reverse=true" : "");
 			PubNubHistoryResponse page;
 			try {
 				page = PubNubHistoryResponse.parse ((string) JavaWorld.Call (requester, "get", PublishSubscribeClient.GetSig, url + query, PublishSubscribeClient.RequestTimeOut));
-			} catch (Exception e) when (!(e is System.Threading.ThreadInterruptedException)) {
+			} catch (Exception) {
 				page = null;
 			}
 			if (page == null || !page.isValid ()) {
@@ -233,24 +227,11 @@ namespace GalvaliaSdk.PubSub {
 		}
 
 		internal void Finish ()
-		{
-			var texts = messages.Select (m => m.getMessage ()).ToArray ();
-			var tokens = messages.Select (m => m.getTimeToken ().ToString (CultureInfo.InvariantCulture)).ToArray ();
-			string from = first ?? "0", to = last ?? "0";
-			Tell ("endHistoryGet", "([Ljava/lang/String;[Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", texts, tokens, from, to);
-		}
+			=> PublishSubscribeClient.Run (executor, () => JavaWorld.Call (consumer, "endHistoryGet", "([Ljava/lang/String;[Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V",
+				messages.Select (m => m.getMessage ()).ToArray (), messages.Select (m => m.getTimeToken ().ToString (CultureInfo.InvariantCulture)).ToArray (),
+				first ?? "0", last ?? "0"));
 
-		public virtual void abort () => Tell ("failedHistoryGet", "()V");
-
-		void Tell (string name, string sig, params object [] args)
-		{
-			lock (messages) {
-				if (over)
-					return;
-				over = true;
-			}
-			PublishSubscribeClient.Run (executor, () => JavaWorld.Call (consumer, name, sig, args));
-		}
+		public virtual void abort () => PublishSubscribeClient.Run (executor, () => JavaWorld.Call (consumer, "failedHistoryGet", "()V"));
 
 		[JavaClass ("com/galvalia/android/rtc/internal/service/pubnub/PubNubHistoryListener$ListenerResponse")]
 		public class ListenerResponse {
@@ -270,14 +251,12 @@ namespace GalvaliaSdk.PubSub {
 	public class PubNubHistoryReader {
 		readonly object requester, consumer, executor;
 		readonly string url;
-		readonly int count;
 		volatile bool cancelled;
 
 		public PubNubHistoryReader (object httpRequester, string url, int count, object consumer, object executor)
 		{
 			requester = httpRequester;
 			this.url = url;
-			this.count = count;
 			this.consumer = consumer;
 			this.executor = executor;
 		}
@@ -295,10 +274,9 @@ namespace GalvaliaSdk.PubSub {
 			}
 			if (cancelled)
 				return;
-			if (page != null && page.isValid ()) {
-				var texts = page.getMessagesAsArray ().Take (count).ToArray ();
-				PublishSubscribeClient.Run (executor, () => JavaWorld.Call (consumer, "endHistoryGetWithoutTimestamps", "([Ljava/lang/String;)V", new object [] { texts }));
-			} else
+			if (page != null && page.isValid ())
+				PublishSubscribeClient.Run (executor, () => JavaWorld.Call (consumer, "endHistoryGetWithoutTimestamps", "([Ljava/lang/String;)V", new object [] { page.getMessagesAsArray () }));
+			else
 				PublishSubscribeClient.Run (executor, () => JavaWorld.Call (consumer, "failedHistoryGet", "()V"));
 		}
 
@@ -308,7 +286,7 @@ namespace GalvaliaSdk.PubSub {
 
 			public PubNubHistoryReaderRunner (PubNubHistoryReader outer, PubNubHistoryReader reader)
 			{
-				this.reader = reader ?? outer;
+				this.reader = reader;
 			}
 
 			public override void run () => reader.Read ();

@@ -32,11 +32,11 @@ namespace GalvaliaSdk.PubSub {
 	}
 
 	/// <summary>
-	/// The protocol, PubNub's REST form over GET on (http|https)://host:
+	/// PubNub's REST form over GET on (http|https)://host:
 	/// publish/{pub}/{sub}/0/{channel}/0/{json message} → [1,"Sent","timetoken"] or [0,"reason",...];
 	/// subscribe/{sub}/{ch,ch}/0/{timetoken} → [[messages],"timetoken","ch,ch"];
 	/// v2/history/sub-key/{sub}/channel/{ch}?count=&amp;start=&amp;end=&amp;reverse= → [[{"message":..,"timetoken":..}],start,end].
-	/// Network work runs on the ExecutorService, callbacks on the Executor.
+	/// Publishing runs on the ExecutorService, callbacks on the Executor.
 	/// </summary>
 	[JavaClass ("com/galvalia/android/rtc/internal/service/pubnub/PublishSubscribeClient")]
 	public class PublishSubscribeClient : PubSubClient {
@@ -44,10 +44,9 @@ namespace GalvaliaSdk.PubSub {
 		internal const string StringGetterSig = "()Ljava/lang/String;";
 		internal const int RequestTimeOut = 30000;
 		const string CreateSubscriberSig = "(Ljava/lang/String;Ljava/lang/String;Ljava/util/List;Ljava/lang/String;ILcom/galvalia/android/rtc/internal/natives/PubSubscriber;Ljava/util/concurrent/Executor;)Lcom/galvalia/android/rtc/internal/service/pubnub/PubNubSubscriber;";
-		const string SubscriberCallbackSig = "(Lcom/galvalia/android/rtc/internal/natives/PubSubscriber;)V";
 
 		readonly object requesterFactory, subscriberFactory, executor, executorService;
-		readonly Dictionary<string, object> subscribers = new Dictionary<string, object> ();
+		readonly List<object> subscribers = new List<object> ();
 		readonly List<PubNubGetHistory> histories = new List<PubNubGetHistory> ();
 		readonly List<PubNubHistoryReader> readers = new List<PubNubHistoryReader> ();
 		object requester;
@@ -69,19 +68,13 @@ namespace GalvaliaSdk.PubSub {
 
 		string Origin => (useSsl ? "https://" : "http://") + host;
 
-		object Requester ()
-		{
-			lock (subscribers)
-				return requester ??= JavaWorld.Call (requesterFactory, "createHttpRequester", "()Lcom/galvalia/android/rtc/internal/service/pubnub/http/HttpRequester;");
-		}
-
-		public virtual void startPubSubClient () => Requester ();
+		public virtual void startPubSubClient ()
+			=> requester = JavaWorld.Call (requesterFactory, "createHttpRequester", "()Lcom/galvalia/android/rtc/internal/service/pubnub/http/HttpRequester;");
 
 		public virtual void stopPubSubClient ()
 		{
 			stopSubscribersAndHistory ();
-			lock (subscribers)
-				requester = null;
+			requester = null;
 		}
 
 		public virtual void publish (string publishKey, string subscribeKey, string channel, string message, object publisher)
@@ -91,8 +84,7 @@ namespace GalvaliaSdk.PubSub {
 				+ UriEncoder.encode (channel) + "/0/" + UriEncoder.encode (JsonSerializer.Serialize (message));
 			Run (executorService, () => {
 				try {
-					using var reply = JsonDocument.Parse ((string) JavaWorld.Call (Requester (), "get", GetSig, url, RequestTimeOut)
-						?? throw new InvalidOperationException ("no reply"));
+					using var reply = JsonDocument.Parse ((string) JavaWorld.Call (requester, "get", GetSig, url, RequestTimeOut));
 					var a = reply.RootElement;
 					if (a [0].GetInt32 () == 1)
 						callback.onPublishSuccess (Text (a [2]));
@@ -109,71 +101,44 @@ namespace GalvaliaSdk.PubSub {
 
 		public virtual void startSubscribe (object subscriber, string timeToken)
 		{
-			var subscribeKey = (string) JavaWorld.Call (subscriber, "getSubscribeKey", StringGetterSig);
 			var channels = ((IList) JavaWorld.Call (subscriber, "getChannels", "()Ljava/util/List;")).Cast<object> ().ToList ();
-			var key = subscribeKey + "/" + string.Join (",", channels);
-			object pn;
-			lock (subscribers) {
-				if (subscribers.TryGetValue (key, out pn)) {
-					JavaWorld.Call (pn, "addCallback", SubscriberCallbackSig, subscriber);
-					return;
-				}
-				pn = subscribers [key] = JavaWorld.Call (subscriberFactory, "createSubscriber", CreateSubscriberSig,
-					Origin, subscribeKey, channels, timeToken ?? "0", PubNubListener.SUBSCRIBE_TIME_OUT, subscriber, executor);
-				if (!subscriptionsEnabled)
-					return;
-			}
-			Subscribe (pn);
+			var pn = JavaWorld.Call (subscriberFactory, "createSubscriber", CreateSubscriberSig, Origin,
+				JavaWorld.Call (subscriber, "getSubscribeKey", StringGetterSig), channels, timeToken, PubNubListener.SUBSCRIBE_TIME_OUT, subscriber, executor);
+			subscribers.Add (pn);
+			if (subscriptionsEnabled)
+				Subscribe (pn);
 		}
 
-		void Subscribe (object pn) => JavaWorld.Call (pn, "subscribe", "(Lcom/galvalia/android/rtc/internal/service/pubnub/http/HttpRequester;)V", Requester ());
+		void Subscribe (object pn) => JavaWorld.Call (pn, "subscribe", "(Lcom/galvalia/android/rtc/internal/service/pubnub/http/HttpRequester;)V", requester);
 		static void Unsubscribe (object pn) => JavaWorld.Call (pn, "unsubscribe", "()V");
 
 		public virtual void stopSubscribe (object subscriber)
 		{
-			object pn = null;
-			lock (subscribers) {
-				foreach (var e in subscribers.ToList ()) {
-					JavaWorld.Call (e.Value, "removeCallback", SubscriberCallbackSig, subscriber);
-					if ((bool) JavaWorld.Call (e.Value, "hasNoCallbackers", "()Z")) {
-						subscribers.Remove (e.Key);
-						pn = e.Value;
-					}
+			foreach (var pn in subscribers.ToList ()) {
+				JavaWorld.Call (pn, "removeCallback", "(Lcom/galvalia/android/rtc/internal/natives/PubSubscriber;)V", subscriber);
+				if ((bool) JavaWorld.Call (pn, "hasNoCallbackers", "()Z")) {
+					subscribers.Remove (pn);
+					Unsubscribe (pn);
 				}
 			}
-			if (pn != null)
-				Unsubscribe (pn);
 		}
 
 		public virtual void disableSubscriptions ()
 		{
 			subscriptionsEnabled = false;
-			foreach (var pn in Subscribers ())
-				Unsubscribe (pn);
+			subscribers.ForEach (Unsubscribe);
 		}
 
 		public virtual void enableSubscriptions ()
 		{
 			subscriptionsEnabled = true;
-			foreach (var pn in Subscribers ())
-				Subscribe (pn);
-		}
-
-		List<object> Subscribers ()
-		{
-			lock (subscribers)
-				return subscribers.Values.ToList ();
+			subscribers.ForEach (Subscribe);
 		}
 
 		public virtual void stopSubscribersAndHistory ()
 		{
-			List<object> all;
-			lock (subscribers) {
-				all = subscribers.Values.ToList ();
-				subscribers.Clear ();
-			}
-			foreach (var pn in all)
-				Unsubscribe (pn);
+			subscribers.ForEach (Unsubscribe);
+			subscribers.Clear ();
 			stopAllHistoryGet ();
 		}
 
@@ -183,59 +148,38 @@ namespace GalvaliaSdk.PubSub {
 
 		public virtual void getHistory (object consumer, int count, string start, string end, bool reverse)
 		{
-			var listener = new PubNubHistoryListener (Requester (), HistoryUrl (consumer), consumer, executor, count, start, end, reverse, new ThreadSleeper ());
+			var listener = new PubNubHistoryListener (requester, HistoryUrl (consumer), consumer, executor, count, start, end, reverse, new ThreadSleeper ());
 			var get = new PubNubGetHistory (PubNubListener.MAX_RETRIES, listener);
-			lock (histories) {
-				histories.RemoveAll (h => !h.IsActive);
-				histories.Add (get);
-			}
+			histories.Add (get);
 			get.get ();
 		}
 
 		public virtual bool getHistoryExistsForChannel (string channel)
-		{
-			lock (histories)
-				return histories.Any (h => h.IsActive && h.getChannel () == channel);
-		}
+			=> histories.Any (h => h.IsActive && h.getChannel () == channel);
 
 		public virtual void beginBroadcastHistoryGet (object consumer, double timeToken)
 		{
 			var url = HistoryUrl (consumer) + "?count=" + PubNubGetHistory.MAX_BATCH_SIZE + "&reverse=true&start=" + ((long) timeToken).ToString (CultureInfo.InvariantCulture);
-			var reader = new PubNubHistoryReader (Requester (), url, PubNubGetHistory.MAX_BATCH_SIZE, consumer, executor);
-			lock (histories)
-				readers.Add (reader);
+			var reader = new PubNubHistoryReader (requester, url, PubNubGetHistory.MAX_BATCH_SIZE, consumer, executor);
+			readers.Add (reader);
 			reader.startHistoryReader ();
 		}
 
 		public virtual void stopAllHistoryGet ()
 		{
-			List<PubNubGetHistory> gets;
-			List<PubNubHistoryReader> rs;
-			lock (histories) {
-				gets = histories.ToList ();
-				rs = readers.ToList ();
-				histories.Clear ();
-				readers.Clear ();
-			}
-			foreach (var g in gets)
-				g.stopTrying ();
-			foreach (var r in rs)
-				r.Cancel ();
+			histories.ForEach (g => g.stopTrying ());
+			readers.ForEach (r => r.Cancel ());
+			histories.Clear ();
+			readers.Clear ();
 		}
 
-		/// <summary>Runs the task through a Java Executor (a C# one too), or here when there is none.</summary>
+		/// <summary>Hands the task to a Java Executor (a C# one too) as a Runnable.</summary>
 		internal static void Run (object executor, Action task)
-		{
-			if (executor == null)
-				task ();
-			else
-				JavaWorld.Call (executor, "execute", "(Ljava/lang/Runnable;)V", new Task (task));
-		}
+			=> JavaWorld.Call (executor, "execute", "(Ljava/lang/Runnable;)V", new Task (task));
 
 		/// <summary>A JSON value as the SDK hands it on: a string's text, else the JSON itself.</summary>
 		internal static string Text (JsonElement e) => e.ValueKind == JsonValueKind.String ? e.GetString () : e.GetRawText ();
 
-		/// <summary>The anonymous Runnable the SDK hands its executors.</summary>
 		sealed class Task : Android.Runtime.JavaSide.Runnable {
 			readonly Action action;
 			public Task (Action action) { this.action = action; }
@@ -269,6 +213,6 @@ namespace GalvaliaSdk.PubSub {
 	[JavaClass ("com/galvalia/android/rtc/internal/service/pubnub/http/UriEncoder")]
 	public sealed class UriEncoder {
 		/// <summary>Percent-encodes the UTF-8 bytes of every character but the unreserved ones (A-Z a-z 0-9 - _ . ~).</summary>
-		public static string encode (string s) => s == null ? null : Uri.EscapeDataString (s);
+		public static string encode (string s) => Uri.EscapeDataString (s);
 	}
 }

@@ -15,11 +15,11 @@ namespace GalvaliaSdk.PubSub {
 			=> new PubNubSubscriber (origin, subscribeKey, channels, timeToken, timeOut, callback, executor);
 	}
 
-	/// <summary>One subscription (subscribe key and channels) shared by any number of PubSubscriber callbacks.</summary>
+	/// <summary>One subscription (subscribe key and channels) for its PubSubscriber callbacks, polled on a SubscribeThread.</summary>
 	[JavaClass ("com/galvalia/android/rtc/internal/service/pubnub/PubNubSubscriber")]
 	public class PubNubSubscriber {
 		readonly string origin, subscribeKey;
-		readonly List<object> channels;
+		readonly IList channels;
 		readonly int timeOut;
 		readonly object executor;
 		readonly HashSet<object> callbacks = new HashSet<object> ();
@@ -31,15 +31,12 @@ namespace GalvaliaSdk.PubSub {
 		{
 			this.origin = origin;
 			this.subscribeKey = subscribeKey;
-			this.channels = channels.Cast<object> ().ToList ();
+			this.channels = channels;
 			this.timeToken = timeToken;
 			this.timeOut = timeOut;
 			this.executor = executor;
-			if (callback != null)
-				callbacks.Add (callback);
+			callbacks.Add (callback);
 		}
-
-		internal PubNubListener Listener => listener;
 
 		public virtual bool hasNoCallbackers ()
 		{
@@ -63,25 +60,22 @@ namespace GalvaliaSdk.PubSub {
 
 		public virtual void subscribe (object httpRequester)
 		{
-			lock (callbacks) {
-				if (isSubscribing ())
-					return;
-				listener = new PubNubListener (httpRequester, origin, subscribeKey, channels, timeToken, timeOut, callbacks, executor, new PublishSubscribeClient.ThreadSleeper ());
-				thread = new SubscribeThread (this, this);
-			}
+			if (isSubscribing ())
+				return;
+			listener = new PubNubListener (httpRequester, origin, subscribeKey, channels, timeToken, timeOut, callbacks, executor, new PublishSubscribeClient.ThreadSleeper ());
+			thread = new SubscribeThread (this, this);
 			thread.start ();
 		}
 
+		/// <summary>Stops polling; a later subscribe goes on from the last timetoken read.</summary>
 		public virtual void unsubscribe ()
 		{
-			lock (callbacks) {
-				if (thread == null)
-					return;
-				thread.stopThread ();
-				listener.abort ();
-				timeToken = listener.TimeToken;
-				thread = null;
-			}
+			if (thread == null)
+				return;
+			thread.stopThread ();
+			listener.abort ();
+			timeToken = listener.TimeToken;
+			thread = null;
 		}
 
 		/// <summary>Polls the listener until stopped, or until the listener gives up and stops it.</summary>
@@ -92,14 +86,16 @@ namespace GalvaliaSdk.PubSub {
 
 			public SubscribeThread (PubNubSubscriber outer, PubNubSubscriber subscriber)
 			{
-				this.subscriber = subscriber ?? outer;
+				this.subscriber = subscriber;
 			}
 
 			public override void run ()
 			{
-				var listener = subscriber.Listener;
-				while (running)
-					JavaWorld.Call (listener, "readMessage", "(Lcom/galvalia/android/rtc/internal/service/pubnub/PubNubSubscriber$SubscribeThread;)V", this);
+				try {
+					while (running)
+						JavaWorld.Call (subscriber.listener, "readMessage", "(Lcom/galvalia/android/rtc/internal/service/pubnub/PubNubSubscriber$SubscribeThread;)V", this);
+				} catch (System.Threading.ThreadInterruptedException) {
+				}
 			}
 
 			public virtual bool isRunning () => running;
@@ -113,7 +109,7 @@ namespace GalvaliaSdk.PubSub {
 		}
 	}
 
-	/// <summary>Reads one subscribe reply per call and hands its messages to every callback, holding back between failed tries.</summary>
+	/// <summary>Reads one subscribe reply per call and hands its messages to every callback; holds back after a failed read, gives up after MAX_RETRIES.</summary>
 	[JavaClass ("com/galvalia/android/rtc/internal/service/pubnub/PubNubListener")]
 	public class PubNubListener {
 		public const int MAX_RETRIES = 6;
@@ -121,7 +117,7 @@ namespace GalvaliaSdk.PubSub {
 
 		readonly object requester, executor;
 		readonly string origin, subscribeKey;
-		readonly List<object> channels;
+		readonly IList channels;
 		readonly int timeOut;
 		readonly ICollection<object> callbacks;
 		readonly RetryHoldback holdback;
@@ -134,8 +130,8 @@ namespace GalvaliaSdk.PubSub {
 			requester = httpRequester;
 			this.origin = origin;
 			this.subscribeKey = subscribeKey;
-			this.channels = channels.Cast<object> ().ToList ();
-			this.timeToken = timeToken ?? "0";
+			this.channels = channels;
+			this.timeToken = timeToken;
 			this.timeOut = timeOut;
 			this.callbacks = callbacks;
 			this.executor = executor;
@@ -148,23 +144,17 @@ namespace GalvaliaSdk.PubSub {
 
 		public virtual void readMessage (PubNubSubscriber.SubscribeThread thread)
 		{
-			var url = origin + "/subscribe/" + UriEncoder.encode (subscribeKey) + "/" + UriEncoder.encode (string.Join (",", channels)) + "/0/" + timeToken;
+			var url = origin + "/subscribe/" + UriEncoder.encode (subscribeKey) + "/" + UriEncoder.encode (string.Join (",", channels.Cast<object> ())) + "/0/" + timeToken;
 			try {
-				var reply = (string) JavaWorld.Call (requester, "get", PublishSubscribeClient.GetSig, url, timeOut)
-					?? throw new InvalidOperationException ("no reply from " + url);
+				using var doc = JsonDocument.Parse ((string) JavaWorld.Call (requester, "get", PublishSubscribeClient.GetSig, url, timeOut));
 				if (aborted)
 					return;
-				using var doc = JsonDocument.Parse (reply);
 				var root = doc.RootElement;
 				var token = PublishSubscribeClient.Text (root [1]);
-				var from = root.GetArrayLength () > 2 ? PublishSubscribeClient.Text (root [2]).Split (',') : new string [0];
+				var from = PublishSubscribeClient.Text (root [2]).Split (',');
 				int i = 0;
-				foreach (var m in root [0].EnumerateArray ()) {
-					var message = PublishSubscribeClient.Text (m);
-					var channel = i < from.Length ? from [i] : channels.FirstOrDefault ()?.ToString ();
-					i++;
-					Deliver ("handleData", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", message, channel, token);
-				}
+				foreach (var m in root [0].EnumerateArray ())
+					Deliver ("handleData", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", PublishSubscribeClient.Text (m), from [i++], token);
 				timeToken = token;
 				failures = 0;
 			} catch (Exception e) {
@@ -173,12 +163,8 @@ namespace GalvaliaSdk.PubSub {
 				if (++failures > MAX_RETRIES) {
 					thread.stopSelf ();
 					Deliver ("handleFailure", "(Ljava/lang/String;)V", e.Message);
-					return;
-				}
-				try {
+				} else
 					holdback.holdback (failures);
-				} catch (System.Threading.ThreadInterruptedException) {
-				}
 			}
 		}
 
@@ -204,13 +190,9 @@ namespace GalvaliaSdk.PubSub {
 		}
 
 		/// <summary>The holdback in milliseconds for that retry: its step, the last step past the end.</summary>
-		public virtual int getCurrentHoldBack (int retry) => HOLDBACK_STEPS [Math.Clamp (retry, 0, HOLDBACK_STEPS.Length - 1)];
+		public virtual int getCurrentHoldBack (int retry) => HOLDBACK_STEPS [Math.Min (retry, HOLDBACK_STEPS.Length - 1)];
 
 		public virtual void holdback (int retry)
-		{
-			var millis = (int) JavaWorld.Call (this, "getCurrentHoldBack", "(I)I", retry);
-			if (millis > 0)
-				JavaWorld.Call (sleepable, "sleep", "(J)V", (long) millis);
-		}
+			=> JavaWorld.Call (sleepable, "sleep", "(J)V", (long) (int) JavaWorld.Call (this, "getCurrentHoldBack", "(I)I", retry));
 	}
 }

@@ -5,17 +5,16 @@ using Android.Runtime.JavaSide;
 
 namespace GalvaliaSdk.Relinker {
 	/// <summary>
-	/// The ELF file header (abstract in Java). The 32- and 64-bit layouts differ only in the width of
+	/// The ELF file header. The 32- and 64-bit layouts differ only in the width of
 	/// addresses, so one reader serves both; each subclass makes its own section, program and dynamic entries.
 	/// </summary>
 	[JavaClass ("com/galvalia/relinker/elf/Elf$Header")]
-	public class ElfHeader {
+	public abstract class ElfHeader {
 		public bool bigEndian;
-		public int type, phentsize, phnum, shentsize, shnum, shstrndx;
+		public int phentsize, phnum, shentsize;
 		public long phoff, shoff;
 		internal readonly ElfParser parser;
 		internal readonly bool Is64;
-
 
 		internal ElfHeader (bool bigEndian, ElfParser parser, bool is64)
 		{
@@ -24,28 +23,25 @@ namespace GalvaliaSdk.Relinker {
 			Is64 = is64;
 			var b = Buffer ();
 			int w = is64 ? 8 : 4;
-			type = parser.Half (b, 0x10);
 			phoff = parser.Addr (this, b, 0x18 + w);
 			shoff = parser.Addr (this, b, 0x18 + 2 * w);
 			phentsize = parser.Half (b, 0x18 + 3 * w + 6);
 			phnum = parser.Half (b, 0x18 + 3 * w + 8);
 			shentsize = parser.Half (b, 0x18 + 3 * w + 10);
-			shnum = parser.Half (b, 0x18 + 3 * w + 12);
-			shstrndx = parser.Half (b, 0x18 + 3 * w + 14);
 		}
 
 		internal ByteBuffer Buffer () => ByteBuffer.allocate (8).order (bigEndian ? ByteOrder.BIG_ENDIAN : ByteOrder.LITTLE_ENDIAN);
 
-		public virtual ElfSectionHeader getSectionHeader (int index) => throw new InvalidOperationException ("abstract");
-		public virtual ElfProgramHeader getProgramHeader (long index) => throw new InvalidOperationException ("abstract");
-		public virtual ElfDynamicStructure getDynamicStructure (long baseOffset, int index) => throw new InvalidOperationException ("abstract");
+		public abstract ElfSectionHeader getSectionHeader (int index);
+		public abstract ElfProgramHeader getProgramHeader (long index);
+		public abstract ElfDynamicStructure getDynamicStructure (long baseOffset, int index);
 	}
 
 	[JavaClass ("com/galvalia/relinker/elf/Elf32Header")]
 	public class Elf32Header : ElfHeader {
 		public Elf32Header (bool bigEndian, ElfParser parser) : base (bigEndian, parser, false) {}
 		public override ElfSectionHeader getSectionHeader (int index) => new Section32Header (parser, this, index);
-		public override ElfProgramHeader getProgramHeader (long index) => new Program32Header (parser, this, index);
+		public override ElfProgramHeader getProgramHeader (long index) => new ElfProgramHeader (parser, this, index);
 		public override ElfDynamicStructure getDynamicStructure (long baseOffset, int index) => new Dynamic32Structure (parser, this, baseOffset, index);
 	}
 
@@ -53,7 +49,7 @@ namespace GalvaliaSdk.Relinker {
 	public class Elf64Header : ElfHeader {
 		public Elf64Header (bool bigEndian, ElfParser parser) : base (bigEndian, parser, true) {}
 		public override ElfSectionHeader getSectionHeader (int index) => new Section64Header (parser, this, index);
-		public override ElfProgramHeader getProgramHeader (long index) => new Program64Header (parser, this, index);
+		public override ElfProgramHeader getProgramHeader (long index) => new ElfProgramHeader (parser, this, index);
 		public override ElfDynamicStructure getDynamicStructure (long baseOffset, int index) => new Dynamic64Structure (parser, this, baseOffset, index);
 	}
 
@@ -79,7 +75,7 @@ namespace GalvaliaSdk.Relinker {
 		public Section64Header (ElfParser parser, ElfHeader header, int index) : base (parser, header, index) {}
 	}
 
-	/// <summary>A program header: segment type, file offset, virtual address and size in memory.</summary>
+	/// <summary>A program header: segment type, file offset, virtual address and size in memory (one class for both widths).</summary>
 	[JavaClass ("com/galvalia/relinker/elf/Elf$ProgramHeader")]
 	public class ElfProgramHeader {
 		public long type, offset, vaddr, memsz;
@@ -99,16 +95,6 @@ namespace GalvaliaSdk.Relinker {
 				memsz = parser.Word (b, at + 20);
 			}
 		}
-	}
-
-	[JavaClass ("com/galvalia/relinker/elf/Program32Header")]
-	public class Program32Header : ElfProgramHeader {
-		public Program32Header (ElfParser parser, ElfHeader header, long index) : base (parser, header, index) {}
-	}
-
-	[JavaClass ("com/galvalia/relinker/elf/Program64Header")]
-	public class Program64Header : ElfProgramHeader {
-		public Program64Header (ElfParser parser, ElfHeader header, long index) : base (parser, header, index) {}
 	}
 
 	/// <summary>Entry index of the dynamic section at baseOffset: its tag (d_tag) and value (d_val).</summary>

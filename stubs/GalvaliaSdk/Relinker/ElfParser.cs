@@ -10,10 +10,7 @@ namespace GalvaliaSdk.Relinker {
 	public interface Elf {
 	}
 
-	/// <summary>
-	/// Reads headers, program headers and the dynamic section of an ELF file. Its calls to its own
-	/// overridable methods (and to the header's) go through the world, so a C# subclass's overrides run.
-	/// </summary>
+	/// <summary>Its calls to its own overridable methods (and the header's) go through the world, so C# overrides run.</summary>
 	[JavaClass ("com/galvalia/relinker/elf/ElfParser")]
 	public class ElfParser : Elf {
 		const long MAGIC = 0x464C457F, PT_LOAD = 1, PT_DYNAMIC = 2, DT_NULL = 0, DT_NEEDED = 1, DT_STRTAB = 5;
@@ -22,7 +19,7 @@ namespace GalvaliaSdk.Relinker {
 
 		public ElfParser (Android.Runtime.JavaSide.File file)
 		{
-			channel = new FileStream (file.getPath (), FileMode.Open, FileAccess.Read, FileShare.Read);
+			channel = new FileStream (file.getPath (), FileMode.Open, FileAccess.Read);
 		}
 
 		public virtual void close () => channel.Dispose ();
@@ -31,14 +28,9 @@ namespace GalvaliaSdk.Relinker {
 		{
 			var buffer = ByteBuffer.allocate (8).order (ByteOrder.LITTLE_ENDIAN);
 			if (Word (buffer, 0) != MAGIC)
-				throw new ArgumentException ("Not an ELF file: bad magic in " + channel.Name);
-			short elfClass = Byte (buffer, 4);
+				throw new ArgumentException ("Not an ELF file: " + channel.Name);
 			bool bigEndian = Byte (buffer, 5) == 2;
-			switch (elfClass) {
-			case 1: return new Elf32Header (bigEndian, this);
-			case 2: return new Elf64Header (bigEndian, this);
-			default: throw new InvalidOperationException ("Not an ELF file: class " + elfClass);
-			}
+			return Byte (buffer, 4) == 1 ? new Elf32Header (bigEndian, this) : new Elf64Header (bigEndian, this);
 		}
 
 		/// <summary>The DT_NEEDED names: the dynamic section is found through PT_DYNAMIC, its strings through DT_STRTAB mapped by PT_LOAD.</summary>
@@ -67,13 +59,9 @@ namespace GalvaliaSdk.Relinker {
 				else if (entry.tag == DT_STRTAB)
 					stringTable = entry.val;
 			}
-			if (stringTable == 0)
-				throw new InvalidOperationException ("No string table (DT_STRTAB) in the dynamic section");
-			var load = programs.Find (p => p.type == PT_LOAD && p.vaddr <= stringTable && stringTable < p.vaddr + p.memsz)
-				?? throw new InvalidOperationException ("No loadable segment holds the string table");
-			var buffer = header.Buffer ();
+			var load = programs.Find (p => p.type == PT_LOAD && p.vaddr <= stringTable && stringTable < p.vaddr + p.memsz);
 			foreach (var offset in needed)
-				names.Add (JavaWorld.Call (this, "readString", BUF + "Ljava/lang/String;", buffer, stringTable - load.vaddr + load.offset + offset));
+				names.Add (JavaWorld.Call (this, "readString", BUF + "Ljava/lang/String;", header.Buffer (), stringTable - load.vaddr + load.offset + offset));
 			return names;
 		}
 
@@ -81,12 +69,8 @@ namespace GalvaliaSdk.Relinker {
 		{
 			var bytes = new byte [length];
 			channel.Position = offset;
-			int done = 0, n;
-			while (done < length && (n = channel.Read (bytes, done, length - done)) > 0)
-				done += n;
-			if (done < length)
-				throw new EndOfStreamException ("End of file reached at " + (offset + done) + " in " + channel.Name);
-			buffer.clear ().limit (length);
+			channel.ReadExactly (bytes);
+			buffer.clear ();
 			for (int i = 0; i < length; i++)
 				buffer.put (i, (sbyte) bytes [i]);
 		}

@@ -1,7 +1,6 @@
 // Stands in for the SDK's dispatching: Dispatchable, CallbackHandler, Dispatcher, DefaultDispatcher (+Runner) and the main-thread handler.
 using System;
-using System.Collections.Generic;
-using System.Linq;
+using System.Collections.Concurrent;
 using System.Threading;
 using Android.Runtime;
 
@@ -16,8 +15,6 @@ namespace GalvaliaSdk.Scheduling {
 	[JavaClass ("com/galvalia/android/rtc/internal/CallbackHandler")]
 	public interface CallbackHandler {
 		bool post (object runnable);
-		void postDelayed (object runnable, int delayMillis);
-		void removeCallbacksAndMessages (object token);
 	}
 
 	[JavaClass ("com/galvalia/android/rtc/internal/service/dispatcher/Dispatcher")]
@@ -25,53 +22,18 @@ namespace GalvaliaSdk.Scheduling {
 		void dispatchOnMainThread (object dispatchable);
 	}
 
-	/// <summary>Runs each Dispatchable once on its CallbackHandler's thread; after stop, the pending ones are disposed there instead.</summary>
+	/// <summary>Posts each Dispatchable, in a Runner, to its CallbackHandler; once stopped, Runners dispose it instead of running it.</summary>
 	[JavaClass ("com/galvalia/android/rtc/internal/service/dispatcher/DefaultDispatcher")]
 	public class DefaultDispatcher : Dispatcher {
-		const string DispatchableSig = "()V";
 		readonly object handler;
-		readonly List<object> pending = new List<object> ();
-		bool stopped;
+		volatile bool stopped;
 
-		public DefaultDispatcher (object callbackHandler)
-		{
-			handler = callbackHandler ?? throw new ArgumentNullException (nameof (callbackHandler));
-		}
+		public DefaultDispatcher (object callbackHandler) { handler = callbackHandler; }
 
-		public virtual void dispatchOnMainThread (object dispatchable)
-		{
-			bool dispose;
-			lock (pending) {
-				dispose = stopped;
-				if (!stopped)
-					pending.Add (dispatchable);
-			}
-			Post (new Runner (this, this, dispatchable, dispose));
-		}
+		public void dispatchOnMainThread (object dispatchable)
+			=> JavaWorld.Call (handler, "post", "(Ljava/lang/Runnable;)Z", new Runner (this, this, dispatchable, stopped));
 
-		public virtual void stop ()
-		{
-			List<object> left;
-			lock (pending) {
-				if (stopped)
-					return;
-				stopped = true;
-				left = pending.ToList ();
-				pending.Clear ();
-			}
-			JavaWorld.Call (handler, "removeCallbacksAndMessages", "(Ljava/lang/Object;)V", new object [] { null });
-			foreach (var d in left)
-				Post (new Runner (this, this, d, true));
-		}
-
-		void Post (Runner runner) => JavaWorld.Call (handler, "post", "(Ljava/lang/Runnable;)Z", runner);
-
-		/// <summary>True when the dispatchable was still pending (not yet run, not stopped): it is then taken off the list.</summary>
-		bool Take (object dispatchable)
-		{
-			lock (pending)
-				return pending.Remove (dispatchable);
-		}
+		public void stop () => stopped = true;
 
 		[JavaClass ("com/galvalia/android/rtc/internal/service/dispatcher/DefaultDispatcher$Runner")]
 		public class Runner : Android.Runtime.JavaSide.Runnable {
@@ -81,103 +43,39 @@ namespace GalvaliaSdk.Scheduling {
 
 			public Runner (DefaultDispatcher outer, DefaultDispatcher dispatcher, object dispatchable, bool dispose)
 			{
-				this.dispatcher = dispatcher ?? outer;
+				this.dispatcher = dispatcher;
 				this.dispatchable = dispatchable;
 				this.dispose = dispose;
 			}
 
-			public void run ()
-			{
-				if (dispose)
-					JavaWorld.Call (dispatchable, "dispose", DispatchableSig);
-				else if (dispatcher.Take (dispatchable))
-					JavaWorld.Call (dispatchable, "run", DispatchableSig);
-			}
+			public void run () => JavaWorld.Call (dispatchable, dispose || dispatcher.stopped ? "dispose" : "run", "()V");
 		}
 	}
 
-	/// <summary>
-	/// A CallbackHandler over a looper: a time-ordered queue of runnables that one thread runs (Android's Handler and Looper).
-	/// <see cref="Main"/> is the process's main thread.
-	/// </summary>
+	/// <summary>A CallbackHandler whose queue one thread runs (Android's Handler and Looper); Main is the main thread's.</summary>
 	[JavaClass ("com/galvalia/android/rtc/internal/LooperCallbackHandler")]
 	public class LooperCallbackHandler : CallbackHandler {
-		static LooperCallbackHandler main;
-		readonly List<(long due, long seq, object task)> queue = new List<(long, long, object)> ();
-		long seq;
-		bool quit;
+		static readonly Lazy<LooperCallbackHandler> main = new Lazy<LooperCallbackHandler> (() => {
+			var h = new LooperCallbackHandler ();
+			new Thread (h.loop) { IsBackground = true, Name = "main" }.Start ();
+			return h;
+		});
+		readonly BlockingCollection<object> queue = new BlockingCollection<object> ();
 
-		public static LooperCallbackHandler Main {
-			get {
-				lock (typeof (LooperCallbackHandler)) {
-					if (main == null) {
-						main = new LooperCallbackHandler ();
-						new Thread (main.loop) { IsBackground = true, Name = "main" }.Start ();
-					}
-					return main;
-				}
-			}
-		}
+		public static LooperCallbackHandler Main => main.Value;
 
 		public bool post (object runnable)
 		{
-			postDelayed (runnable, 0);
+			queue.Add (runnable);
 			return true;
 		}
 
-		public void postDelayed (object runnable, int delayMillis)
-		{
-			lock (queue) {
-				queue.Add ((Environment.TickCount64 + Math.Max (0, delayMillis), seq++, runnable));
-				Monitor.PulseAll (queue);
-			}
-		}
-
-		public void removeCallbacksAndMessages (object token)
-		{
-			lock (queue)
-				queue.RemoveAll (e => token == null || ReferenceEquals (e.task, token));
-		}
-
-		public void quitLooper ()
-		{
-			lock (queue) {
-				quit = true;
-				Monitor.PulseAll (queue);
-			}
-		}
-
-		/// <summary>Runs the queue on the calling thread until quitLooper or an interrupt.</summary>
+		/// <summary>Runs what is posted, on the calling thread, until interrupted.</summary>
 		public void loop ()
 		{
 			try {
-				while (true) {
-					object task;
-					lock (queue) {
-						while (true) {
-							if (quit)
-								return;
-							if (queue.Count == 0) {
-								Monitor.Wait (queue);
-								continue;
-							}
-							var next = queue.OrderBy (e => e.due).ThenBy (e => e.seq).First ();
-							long wait = next.due - Environment.TickCount64;
-							if (wait > 0) {
-								Monitor.Wait (queue, (int) Math.Min (wait, int.MaxValue));
-								continue;
-							}
-							queue.Remove (next);
-							task = next.task;
-							break;
-						}
-					}
-					try {
-						JavaWorld.Call (task, "run", "()V");
-					} catch (Exception e) {
-						Console.Error.WriteLine ("Uncaught exception on looper thread: " + e);
-					}
-				}
+				foreach (var task in queue.GetConsumingEnumerable ())
+					JavaWorld.Call (task, "run", "()V");
 			} catch (ThreadInterruptedException) {
 			}
 		}

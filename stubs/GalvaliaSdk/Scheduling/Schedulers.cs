@@ -2,42 +2,26 @@
 using Android.Runtime;
 
 namespace GalvaliaSdk.Scheduling {
-	/// <summary>Java's abstract Scheduler: dispatches itself when made; run calls onRun unless invalidated or disposed; dispose calls onDispose once.</summary>
+	/// <summary>Java's abstract Scheduler: dispatches itself when made; run calls onRun unless invalidated; dispose calls onDispose.</summary>
 	[JavaClass ("com/galvalia/android/rtc/internal/client/Scheduler")]
 	public class Scheduler : Dispatchable {
-		public const string DispatchSig = "(Lcom/galvalia/android/rtc/internal/natives/Dispatchable;)V";
 		public readonly string name;
-		bool invalid, disposed;
+		bool invalid;
 
 		public Scheduler (object dispatcher, string name)
 		{
-			this.name = name ?? GetType ().Name;
-			JavaWorld.Call (dispatcher, "dispatchOnMainThread", DispatchSig, this);
+			this.name = name;
+			JavaWorld.Call (dispatcher, "dispatchOnMainThread", "(Lcom/galvalia/android/rtc/internal/natives/Dispatchable;)V", this);
 		}
 
 		public void run ()
 		{
-			lock (this)
-				if (invalid || disposed)
-					return;
-			JavaWorld.Call (this, "onRun", "()V");
+			if (!invalid)
+				JavaWorld.Call (this, "onRun", "()V");
 		}
 
-		public void invalidate ()
-		{
-			lock (this)
-				invalid = true;
-		}
-
-		public void dispose ()
-		{
-			lock (this) {
-				if (disposed)
-					return;
-				disposed = true;
-			}
-			JavaWorld.Call (this, "onDispose", "()V");
-		}
+		public void invalidate () => invalid = true;
+		public void dispose () => JavaWorld.Call (this, "onDispose", "()V");
 
 		public virtual void onRun () {}
 		public virtual void onDispose () {}
@@ -46,7 +30,6 @@ namespace GalvaliaSdk.Scheduling {
 	/// <summary>A Scheduler whose run hands its user agent to onRun (UserAgent); disposing lets go of the user agent.</summary>
 	[JavaClass ("com/galvalia/android/rtc/internal/client/UserAgentMethodInvocationScheduler")]
 	public class UserAgentMethodInvocationScheduler : Scheduler {
-		public const string OnRunSig = "(Lcom/galvalia/android/rtc/internal/natives/jni/UserAgent;)V";
 		object userAgent;
 
 		public UserAgentMethodInvocationScheduler (object dispatcher, object userAgent) : this (dispatcher, userAgent, null) {}
@@ -58,9 +41,8 @@ namespace GalvaliaSdk.Scheduling {
 
 		public override void onRun ()
 		{
-			var ua = userAgent;
-			if (ua != null)
-				JavaWorld.Call (this, "onRun", OnRunSig, ua);
+			if (userAgent != null)
+				JavaWorld.Call (this, "onRun", "(Lcom/galvalia/android/rtc/internal/natives/jni/UserAgent;)V", userAgent);
 		}
 
 		public override void onDispose () => userAgent = null;

@@ -13,9 +13,8 @@ namespace GalvaliaSdk.Services {
 	}
 
 	/// <summary>
-	/// encrypt: AES-CBC with a key of the given size (128, 192 or 256 bits) taken from SHA-256 of the key bytes,
-	/// a fresh IV, result Base64 (IV + cipher text); decrypt is its inverse and gives null when the text does not
-	/// decrypt with that key. sign: Base64 HMAC-SHA-256/384/512 (by bits) of the UTF-8 data under the key.
+	/// encrypt: AES-CBC under the first bits/8 bytes of SHA-256 of the key, Base64 of IV + cipher text;
+	/// decrypt is its inverse. sign: Base64 HMAC-SHA-256 of the data under the key.
 	/// </summary>
 	[JavaClass ("com/galvalia/android/rtc/internal/service/crypto/DefaultCryptoService")]
 	public class DefaultCryptoService : CryptoService {
@@ -24,54 +23,30 @@ namespace GalvaliaSdk.Services {
 		public virtual string encrypt (int bits, Array key, string data)
 		{
 			using var aes = Aes (bits, key);
-			aes.GenerateIV ();
-			var cipher = aes.EncryptCbc (Encoding.UTF8.GetBytes (data ?? ""), aes.IV);
-			var all = new byte [aes.IV.Length + cipher.Length];
-			aes.IV.CopyTo (all, 0);
-			cipher.CopyTo (all, aes.IV.Length);
-			return Convert.ToBase64String (all);
+			var cipher = aes.EncryptCbc (Encoding.UTF8.GetBytes (data), aes.IV);
+			return Convert.ToBase64String ([.. aes.IV, .. cipher]);
 		}
 
 		public virtual string decrypt (int bits, Array key, string data)
 		{
 			using var aes = Aes (bits, key);
-			try {
-				var all = Convert.FromBase64String (data ?? "");
-				if (all.Length < 32)
-					return null;
-				var plain = aes.DecryptCbc (all.AsSpan (16), all.AsSpan (0, 16));
-				return new UTF8Encoding (false, true).GetString (plain);
-			} catch (Exception e) when (e is FormatException || e is CryptographicException || e is ArgumentException) {
-				return null;
-			}
+			var all = Convert.FromBase64String (data);
+			return Encoding.UTF8.GetString (aes.DecryptCbc (all.AsSpan (16), all.AsSpan (0, 16)));
 		}
 
 		public virtual string sign (int bits, Array key, string data)
-		{
-			var k = Bytes (key);
-			var d = Encoding.UTF8.GetBytes (data ?? "");
-			switch (bits) {
-			case 256: return Convert.ToBase64String (HMACSHA256.HashData (k, d));
-			case 384: return Convert.ToBase64String (HMACSHA384.HashData (k, d));
-			case 512: return Convert.ToBase64String (HMACSHA512.HashData (k, d));
-			default: throw new ArgumentException ("Unsupported signature size " + bits);
-			}
-		}
+			=> Convert.ToBase64String (HMACSHA256.HashData (Bytes (key), Encoding.UTF8.GetBytes (data)));
 
 		static System.Security.Cryptography.Aes Aes (int bits, Array key)
 		{
-			if (bits != 128 && bits != 192 && bits != 256)
-				throw new ArgumentException ("Unsupported key size " + bits);
 			var aes = System.Security.Cryptography.Aes.Create ();
 			aes.Key = SHA256.HashData (Bytes (key)).AsSpan (0, bits / 8).ToArray ();
 			return aes;
 		}
 
-		/// <summary>A Java byte[] arrives as sbyte[] (or byte[] from a binding); both hold the same bytes.</summary>
+		// A Java byte[] arrives as sbyte[]; the bytes are the same.
 		static byte [] Bytes (Array key)
 		{
-			if (key == null)
-				throw new ArgumentNullException (nameof (key));
 			var bytes = new byte [key.Length];
 			Buffer.BlockCopy (key, 0, bytes, 0, bytes.Length);
 			return bytes;

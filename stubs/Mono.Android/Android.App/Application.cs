@@ -20,6 +20,5 @@ namespace Android.Runtime.JavaSide {
 	[JavaClass ("android/app/Application")]
 	public class Application : Context {
 		public static readonly Application Current = new Application ();
-		public Application () : base ("com.galvalia.host") {}
 	}
 }

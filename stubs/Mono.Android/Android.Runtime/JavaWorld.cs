@@ -636,8 +636,9 @@ namespace Android.Runtime {
 				type = typeof (Java.Lang.Object);
 			if (type == null)
 				throw new InvalidCastException ("Unable to convert Java " + ClassOf (handle) + " to " + target);
-			var wrapper = (IJavaObject) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-				null, new object [] { handle, transfer }, null);
+			var ctor = type.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+				new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null);
+			var wrapper = (IJavaObject) InvokeMethod (ctor, null, new object [] { handle, transfer });
 			SetPeer (handle, wrapper);
 			return wrapper;
 		}

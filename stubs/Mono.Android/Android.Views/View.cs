@@ -16,8 +16,7 @@ namespace Android.Runtime.JavaSide {
 	/// <summary>Java side of android.view.View: it only knows the context it was made for.</summary>
 	[JavaClass ("android/view/View")]
 	public class View {
-		readonly object context;
+		public readonly object context;
 		public View (object context) { this.context = context; }
-		public object getContext () => context;
 	}
 }

@@ -24,9 +24,7 @@ namespace Android.Runtime.JavaSide {
 	[JavaClass ("java/io/File")]
 	public class File {
 		readonly string path;
-		public File (string pathname) { path = pathname ?? throw new NullReferenceException ("pathname"); }
+		public File (string pathname) { path = pathname; }
 		public string getPath () => path;
-		public bool exists () => System.IO.File.Exists (path) || System.IO.Directory.Exists (path);
-		public override string ToString () => path;
 	}
 }

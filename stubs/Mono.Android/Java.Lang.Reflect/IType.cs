@@ -1,6 +1,5 @@
 // Stand-in for java.lang.reflect.Type and ParameterizedType: the binding (IType and its invoker) and their Java side.
 using System;
-using System.Linq;
 using Android.Runtime;
 
 namespace Java.Lang.Reflect {
@@ -21,7 +20,6 @@ namespace Android.Runtime.JavaSide {
 	/// <summary>Java side of java.lang.reflect.Type. A java.lang.Class is the world's JavaClass, so Java-side code types a Type as object.</summary>
 	[JavaClass ("java/lang/reflect/Type")]
 	public interface ReflectType {
-		string getTypeName ();
 	}
 
 	/// <summary>Java side of java.lang.reflect.ParameterizedType: a raw class with its type arguments (classes or parameterized types).</summary>
@@ -32,15 +30,11 @@ namespace Android.Runtime.JavaSide {
 
 		public ParameterizedType (JavaClass rawType, params object [] typeArguments)
 		{
-			raw = rawType ?? throw new ArgumentNullException (nameof (rawType));
-			arguments = typeArguments ?? new object [0];
+			raw = rawType;
+			arguments = typeArguments;
 		}
 
 		public JavaClass getRawType () => raw;
-		public object [] getActualTypeArguments () => (object []) arguments.Clone ();
-
-		public static string NameOf (object type) => type is JavaClass c ? c.Name.Replace ('/', '.') : ((ReflectType) type).getTypeName ();
-		public string getTypeName () => NameOf (raw) + "<" + string.Join (", ", arguments.Select (NameOf)) + ">";
-		public override string ToString () => getTypeName ();
+		public object [] getActualTypeArguments () => arguments;
 	}
 }

@@ -9,24 +9,13 @@ namespace Java.Util {
 
 		protected override IntPtr ThresholdClass => JNIEnv.FindClass ("java/util/Date");
 		protected override Type ThresholdType => typeof (Date);
-
-		static IntPtr id_getTime;
-		public long Time {
-			get {
-				if (id_getTime == IntPtr.Zero)
-					id_getTime = JNIEnv.GetMethodID (ThresholdClass, "getTime", "()J");
-				return JNIEnv.CallLongMethod (Handle, id_getTime);
-			}
-		}
 	}
 }
 
 namespace Android.Runtime.JavaSide {
 	[JavaClass ("java/util/Date")]
 	public class Date {
-		readonly long time;
+		public readonly long time;
 		public Date (long date) { time = date; }
-		public long getTime () => time;
-		public override string ToString () => DateTimeOffset.FromUnixTimeMilliseconds (time).ToString ("u");
 	}
 }

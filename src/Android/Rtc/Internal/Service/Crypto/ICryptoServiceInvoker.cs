@@ -132,25 +132,22 @@ namespace Com.Galvalia.Android.Rtc.Internal.Service.Crypto {
 			return Call (id_sign_IarrayBLjava_lang_String_, p0, p1, p2);
 		}
 
-		// The three methods share the (I[BLjava/lang/String;)Ljava/lang/String; shape, so the
-		// argument marshalling and the copy-back of the key array live here once.
+		// decrypt, encrypt and sign share one signature, so the call is made here once.
 		unsafe string Call (IntPtr id, int p0, byte[] p1, string p2)
 		{
 			IntPtr native_p1 = JNIEnv.NewArray (p1);
 			IntPtr native_p2 = JNIEnv.NewString (p2);
-			try {
-				JValue* __args = stackalloc JValue [3];
-				__args [0] = new JValue (p0);
-				__args [1] = new JValue (native_p1);
-				__args [2] = new JValue (native_p2);
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id, __args), JniHandleOwnership.TransferLocalRef);
-			} finally {
-				if (p1 != null) {
-					JNIEnv.CopyArray (native_p1, p1);
-					JNIEnv.DeleteLocalRef (native_p1);
-				}
-				JNIEnv.DeleteLocalRef (native_p2);
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			__args [2] = new JValue (native_p2);
+			string __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.DeleteLocalRef (native_p2);
+			if (p1 != null) {
+				JNIEnv.CopyArray (native_p1, p1);
+				JNIEnv.DeleteLocalRef (native_p1);
 			}
+			return __ret;
 		}
 
 	}
