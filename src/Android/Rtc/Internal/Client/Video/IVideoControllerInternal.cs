@@ -6,7 +6,7 @@ using Android.Runtime;
 namespace Com.Galvalia.Android.Rtc.Internal.Client.Video {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.galvalia.android.rtc.internal.client.video']/interface[@name='VideoControllerInternal']"
 	[Register ("com/galvalia/android/rtc/internal/client/video/VideoControllerInternal", "", "Com.Galvalia.Android.Rtc.Internal.Client.Video.IVideoControllerInternalInvoker")]
-	public partial interface IVideoControllerInternal : IJavaObject, global::Com.Galvalia.Android.Rtc.Video.IVideoController, global::System.IDisposable {
+	public partial interface IVideoControllerInternal : IJavaObject, global::Com.Galvalia.Android.Rtc.Video.IVideoController {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvalia.android.rtc.internal.client.video']/interface[@name='VideoControllerInternal']/method[@name='getVideoFrameSink' and count(parameter)=0]"
 		long VideoFrameSink {
@@ -14,10 +14,6 @@ namespace Com.Galvalia.Android.Rtc.Internal.Client.Video {
 			// managed implementation of this getter.
 			[Register ("getVideoFrameSink", "()J", "GetGetVideoFrameSinkHandler:Com.Galvalia.Android.Rtc.Internal.Client.Video.IVideoControllerInternalInvoker")] get;
 		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvalia.android.rtc.internal.client.video']/interface[@name='VideoControllerInternal']/method[@name='dispose' and count(parameter)=0]"
-		[Register ("dispose", "()V", "GetDisposeHandler:Com.Galvalia.Android.Rtc.Internal.Client.Video.IVideoControllerInternalInvoker, Naxam.GalvaliaVoice.Droid")]
-		new void Dispose ();
 	}
 
 	/// <summary>
