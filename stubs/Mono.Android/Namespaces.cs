@@ -6,3 +6,7 @@ namespace Android.Graphics {
 namespace Android.Widget {
 	public static class NamespaceMarker {}
 }
+
+namespace Android.Content.PM {
+	public static class NamespaceMarker {}
+}
