@@ -7,8 +7,6 @@ using System.Reflection;
 
 namespace Android.Runtime {
 	public static partial class JNIEnv {
-		public static IntPtr Handle => IntPtr.Zero;
-
 		// ---- classes ----
 
 		public static IntPtr FindClass (string classname)
@@ -45,13 +43,10 @@ namespace Android.Runtime {
 		// ---- references ----
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
-		public static IntPtr NewLocalRef (IntPtr jobject) => jobject;
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static void DeleteLocalRef (IntPtr jobject) { }
-		public static void DeleteWeakGlobalRef (IntPtr jobject) { }
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
-		public static IntPtr ToJniHandle (IJavaObject value) => ToLocalJniHandle (value);
 
 		// ---- calls ----
 
@@ -163,13 +158,6 @@ namespace Android.Runtime {
 			return JavaWorld.ToHandle (array.Select (x => ToJava (x)).ToArray ());
 		}
 
-		public static IntPtr NewArray (Array array, Type elementType)
-		{
-			if (array == null)
-				return IntPtr.Zero;
-			return JavaWorld.ToHandle (array.Cast<object> ().Select (ToJava).ToArray ());
-		}
-
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
 		{
 			var source = (Array) JavaWorld.FromHandle (array_ptr);
@@ -182,8 +170,6 @@ namespace Android.Runtime {
 				result.SetValue (FromJava (source.GetValue (i), element_type), i);
 			return result;
 		}
-
-		public static T [] GetArray<T> (IntPtr array_ptr) => (T []) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
 
 		public static void CopyArray (IntPtr src, Array dest)
 		{
@@ -203,7 +189,5 @@ namespace Android.Runtime {
 			for (int i = 0; i < src.Length && i < target.Length; i++)
 				target.SetValue (JavaWorld.FitValue (ToJava (src.GetValue (i)), target.GetType ().GetElementType ()), i);
 		}
-
-		public static int GetArrayLength (IntPtr array_ptr) => ((Array) JavaWorld.FromHandle (array_ptr)).Length;
 	}
 }

@@ -37,42 +37,9 @@ namespace Android.Runtime {
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 	}
 
-	public static class JavaList {
-		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (IList) JavaWorld.FromHandle (handle);
-		public static IntPtr ToLocalJniHandle (IList list) => list == null ? IntPtr.Zero : JavaWorld.ToHandle (list.Cast<object> ().Select (JNIEnv.ToJava).ToList ());
-	}
-
 	public static class JavaArray<T> {
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 			=> handle == IntPtr.Zero ? null : ((Array) JavaWorld.FromHandle (handle)).Cast<object> ().Select (x => (T) JNIEnv.FromJava (x, typeof (T))).ToArray ();
-		public static IntPtr ToLocalJniHandle (IList<T> list) => list == null ? IntPtr.Zero : JNIEnv.NewArray (list.ToArray ());
-	}
-
-	public class JavaCollection<T> : ICollection<T> {
-		internal readonly IEnumerable items;
-		internal JavaCollection (IEnumerable items) { this.items = items; }
-
-		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-			=> handle == IntPtr.Zero ? null : new JavaCollection<T> ((IEnumerable) JavaWorld.FromHandle (handle));
-
-		public static IntPtr ToLocalJniHandle (ICollection<T> items)
-		{
-			if (items == null)
-				return IntPtr.Zero;
-			if (items is JavaCollection<T> jc)
-				return JavaWorld.ToHandle (jc.items);
-			return JavaWorld.ToHandle (items.Select (x => JNIEnv.ToJava (x)).ToList ());
-		}
-
-		public int Count => items.Cast<object> ().Count ();
-		public bool IsReadOnly => false;
-		public void Add (T item) => ((dynamic) items).Add (JNIEnv.ToJava (item));
-		public void Clear () => ((dynamic) items).Clear ();
-		public bool Contains (T item) => items.Cast<object> ().Contains (JNIEnv.ToJava (item));
-		public void CopyTo (T [] array, int arrayIndex) { foreach (var x in this) array [arrayIndex++] = x; }
-		public bool Remove (T item) => ((dynamic) items).Remove (JNIEnv.ToJava (item));
-		public IEnumerator<T> GetEnumerator () { foreach (var x in items) yield return (T) JNIEnv.FromJava (x, typeof (T)); }
-		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 	}
 
 	public static class JavaCollection {
@@ -85,7 +52,6 @@ namespace Android.Runtime {
 	}
 
 	public static class JavaSet<T> {
-		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JavaCollection<T>.FromJniHandle (handle, transfer);
 		public static IntPtr ToLocalJniHandle (ICollection<T> items)
 			=> items == null ? IntPtr.Zero : JavaWorld.ToHandle (new HashSet<object> (items.Select (x => JNIEnv.ToJava (x))));
 	}

@@ -97,11 +97,9 @@ namespace Android.Runtime.JavaSide {
 	public class Thread : Runnable {
 		readonly object target;
 		System.Threading.Thread thread;
-		volatile bool interrupted;
 
 		public Thread () {}
 		public Thread (object target) { this.target = target; }
-		public Thread (string name) {}
 
 		public virtual void run ()
 		{
@@ -115,8 +113,7 @@ namespace Android.Runtime.JavaSide {
 			thread.Start ();
 		}
 
-		public void interrupt () { interrupted = true; thread?.Interrupt (); }
-		public bool isInterrupted () => interrupted;
+		public void interrupt () => thread?.Interrupt ();
 		public bool isAlive () => thread != null && thread.IsAlive;
 		public void join () => thread?.Join ();
 	}
