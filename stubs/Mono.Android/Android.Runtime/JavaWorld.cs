@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 
 namespace Android.Runtime {
@@ -34,7 +33,6 @@ namespace Android.Runtime {
 	public sealed class PeerObject {
 		internal IJavaObject Peer;
 		internal Type PeerType;
-		public override string ToString () => Peer?.ToString () ?? base.ToString ();
 	}
 
 	public static class JavaWorld {
@@ -371,24 +369,10 @@ namespace Android.Runtime {
 				target = FromHandle (handle);
 				type = target.GetType ();
 			}
-			if (target is PeerObject po) {
-				switch (name) {
-				case "toString": return po.ToString ();
-				case "hashCode": return RuntimeHelpers.GetHashCode (po);
-				case "equals": return ReferenceEquals (po, args [0]);
-				}
+			if (target is PeerObject po)
 				throw new MissingMethodException ("The C# peer " + po.PeerType + " does not implement Java " + name + sig);
-			}
-			var parameters = ParseParameters (sig, out _);
-			var method = FindMethod (type, name, parameters, target == null, args);
-			if (method == null) {
-				switch (name) {
-				case "toString": return target.ToString ();
-				case "hashCode": return target.GetHashCode ();
-				case "equals": return Equals (target, args [0]);
-				}
-				throw new MissingMethodException ("Java side " + type + " has no method " + name + sig);
-			}
+			var method = FindMethod (type, name, ParseParameters (sig, out _), target == null, args)
+				?? throw new MissingMethodException ("Java side " + type + " has no method " + name + sig);
 			return InvokeMethod (method, target, Fit (method.GetParameters (), args));
 		}
 
