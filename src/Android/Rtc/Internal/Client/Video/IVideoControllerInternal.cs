@@ -12,7 +12,7 @@ namespace Com.Galvalia.Android.Rtc.Internal.Client.Video {
 		long VideoFrameSink {
 			// The connector string names the invoker's handler, which is how Java calls reach a
 			// managed implementation of this getter.
-			[Register ("getVideoFrameSink", "()J", "GetGetVideoFrameSinkHandler:Com.Galvalia.Android.Rtc.Internal.Client.Video.IVideoControllerInternalInvoker")] get;
+			[Register ("getVideoFrameSink", "()J", "GetGetVideoFrameSinkHandler:Com.Galvalia.Android.Rtc.Internal.Client.Video.IVideoControllerInternalInvoker, Naxam.GalvaliaVoice.Droid")] get;
 		}
 	}
 
