@@ -55,6 +55,8 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			var details = new DefaultCallDetails (session);
 			Assert.Equal (62, details.Duration);
 			Assert.Same (Sdk.CallEndCause.HUNG_UP, Host.Java (details.EndCause));
+			Assert.Equal (0, new DefaultCallDetails (Host.Make<SessionDetails> ("com/galvalia/android/rtc/internal/natives/SessionDetails",
+				"(JJJILcom/galvalia/android/rtc/GalvaliaError;Z)V", 1_000L, 0L, 65_500L, Sdk.CallEndCause.HUNG_UP.ordinal (), null, false)).Duration);
 		}
 
 		[Fact]

@@ -49,6 +49,22 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 		}
 
 		[Fact]
+		public void NullsAreWrittenAndReadAsNull ()
+		{
+			var constructors = Host.Make<ConstructorConstructor> ("com/galvalia/gson/internal/ConstructorConstructor", "()V");
+			var listAdapter = (CollectionTypeAdapterFactory.Adapter) new CollectionTypeAdapterFactory (constructors).Create (gson, Token ("java/util/List", "java/lang/String"));
+			var mapAdapter = (MapTypeAdapterFactory.Adapter) new MapTypeAdapterFactory (constructors, false).Create (gson, Token ("java/util/Map", "java/lang/String", "java/lang/Integer"));
+
+			const string listJson = "[\"a\",null,\"b\"]", mapJson = "{\"one\":null}";
+			Assert.Equal (listJson, Written (w => listAdapter.Write (w, listAdapter.ReadCollection (Reader (listJson)))));
+			Assert.Equal (mapJson, Written (w => mapAdapter.Write (w, mapAdapter.ReadDictionary (Reader (mapJson)))));
+			Assert.Null (listAdapter.ReadCollection (Reader ("null")));
+			Assert.Null (mapAdapter.ReadDictionary (Reader ("null")));
+			Assert.Equal ("null", Written (w => listAdapter.Write (w, new Java.Lang.Object ())));
+			Assert.Equal ("null", Written (w => mapAdapter.Write (w, (Java.Lang.Object) null)));
+		}
+
+		[Fact]
 		public void AFactoryAndAnAdapterMadeOnlyInJavaComeThroughTheirInvokers ()
 		{
 			var factory = Host.Make<ITypeAdapterFactory> ("com/galvalia/gson/internal/bind/TypeAdapters$ValueFactory", "()V");

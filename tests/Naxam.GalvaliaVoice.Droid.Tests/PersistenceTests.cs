@@ -17,6 +17,10 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			Assert.Equal ("none", store.GetValue ("missing", "none"));
 			Assert.Equal (new [] { "token", "user" }, store.AllKeys.OrderBy (k => k));
 
+			store.SetValue ("token", null);
+			Assert.Equal ("none", store.GetValue ("token", "none"));
+			Assert.Equal (new [] { "user" }, store.AllKeys);
+
 			store.Clear ();
 			Assert.Empty (store.AllKeys);
 		}

@@ -8,10 +8,11 @@ using Xunit;
 
 namespace Naxam.GalvaliaVoice.Droid.Tests {
 	public class SchedulingTests {
-		/// <summary>The app's main looper: keeps what is posted until the test lets it run.</summary>
+		/// <summary>The app's main looper: keeps what is posted until the test lets it run, or runs it at once.</summary>
 		class Looper : Java.Lang.Object, ICallbackHandler {
 			public readonly Queue<Java.Lang.IRunnable> Posted = new Queue<Java.Lang.IRunnable> ();
-			public bool Post (Java.Lang.IRunnable task) { Posted.Enqueue (task); return true; }
+			public bool AtOnce;
+			public bool Post (Java.Lang.IRunnable task) { if (AtOnce) task.Run (); else Posted.Enqueue (task); return true; }
 			public void PostDelayed (Java.Lang.IRunnable task, int delay) => Post (task);
 			public void RemoveCallbacksAndMessages (Java.Lang.Object token) => Posted.Clear ();
 			public void RunAll () { while (Posted.Count > 0) Posted.Dequeue ().Run (); }
@@ -47,6 +48,10 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			looper.RunAll ();
 			Assert.Equal (new [] { ua }, probe.Runs);
 			Assert.Equal (1, ((GalvaliaSdk.UserAgent.UserAgentImpl) Host.Java (ua)).houseKeepings);
+
+			// Run as soon as it is dispatched, a scheduler already holds its user agent.
+			new HouseKeeper (new DefaultDispatcher (new Looper { AtOnce = true }), ua);
+			Assert.Equal (2, ((GalvaliaSdk.UserAgent.UserAgentImpl) Host.Java (ua)).houseKeepings);
 		}
 
 		/// <summary>Java's dispose reaches the C# overrides, and Probe's base.OnDispose reaches Java without coming back.</summary>

@@ -37,8 +37,8 @@ namespace GalvaliaSdk.Calling {
 		/// <summary>The cause whose ordinal is the session's end-cause code.</summary>
 		public virtual CallEndCause getEndCause () => CallEndCause.values () [details.endCause];
 
-		/// <summary>Whole seconds from establishment to the end.</summary>
-		public virtual int getDuration () => (int) ((details.endedTime - details.establishedTime) / 1000);
+		/// <summary>Whole seconds from establishment to the end; 0 for a call never established.</summary>
+		public virtual int getDuration () => details.establishedTime == 0 ? 0 : (int) ((details.endedTime - details.establishedTime) / 1000);
 	}
 
 	[JavaClass ("com/galvalia/android/rtc/internal/client/DefaultGalvaliaError")]

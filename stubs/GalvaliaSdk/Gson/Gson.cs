@@ -64,7 +64,7 @@ namespace GalvaliaSdk.Gson {
 			public TypeAdapter create (Gson gson, TypeToken type) => kinds.Contains (type.getRawType ().Name) ? new ValueAdapter (type.getRawType ().Name) : null;
 		}
 
-		public override object read (JsonReader reader) => kind switch {
+		public override object read (JsonReader reader) => reader.TakeNull () ? null : kind switch {
 			"java/lang/Integer" => reader.nextInt (),
 			"java/lang/Long" => reader.nextLong (),
 			"java/lang/Double" => reader.nextDouble (),
@@ -75,6 +75,7 @@ namespace GalvaliaSdk.Gson {
 		public override void write (JsonWriter writer, object value)
 		{
 			switch (value) {
+			case null: writer.nullValue (); break;
 			case string s: writer.value (s); break;
 			case bool b: writer.value (b); break;
 			case double d: writer.value (d); break;

@@ -55,6 +55,8 @@ namespace GalvaliaSdk.Gson {
 
 			public override object read (JsonReader reader)
 			{
+				if (reader.TakeNull ())
+					return null;
 				var collection = (ICollection<object>) JavaWorld.Call (constructor, "construct", "()Ljava/lang/Object;");
 				reader.beginArray ();
 				while (reader.hasNext ())
@@ -65,6 +67,10 @@ namespace GalvaliaSdk.Gson {
 
 			public override void write (JsonWriter writer, object collection)
 			{
+				if (collection == null) {
+					writer.nullValue ();
+					return;
+				}
 				writer.beginArray ();
 				foreach (var item in (IEnumerable) collection)
 					elementAdapter.write (writer, item);
@@ -103,6 +109,8 @@ namespace GalvaliaSdk.Gson {
 
 			public override object read (JsonReader reader)
 			{
+				if (reader.TakeNull ())
+					return null;
 				var map = (IDictionary) JavaWorld.Call (constructor, "construct", "()Ljava/lang/Object;");
 				reader.beginObject ();
 				while (reader.hasNext ())
@@ -113,6 +121,10 @@ namespace GalvaliaSdk.Gson {
 
 			public override void write (JsonWriter writer, object map)
 			{
+				if (map == null) {
+					writer.nullValue ();
+					return;
+				}
 				writer.beginObject ();
 				foreach (DictionaryEntry e in (IDictionary) map) {
 					writer.name (Convert.ToString (e.Key, CultureInfo.InvariantCulture));

@@ -37,6 +37,14 @@ namespace GalvaliaSdk.Gson {
 		public int nextInt () => int.Parse (nextString (), CultureInfo.InvariantCulture);
 		public long nextLong () => long.Parse (nextString (), CultureInfo.InvariantCulture);
 		public double nextDouble () => double.Parse (nextString (), CultureInfo.InvariantCulture);
+		/// <summary>Takes a JSON null if one comes next (what Gson's peek and nextNull do together).</summary>
+		internal bool TakeNull ()
+		{
+			if (tokens [next].type != JsonTokenType.Null)
+				return false;
+			next++;
+			return true;
+		}
 	}
 
 	/// <summary>Writes compact JSON into a string through System.Text.Json's Utf8JsonWriter; toString gives it.</summary>
@@ -56,6 +64,7 @@ namespace GalvaliaSdk.Gson {
 		public JsonWriter value (bool value) { writer.WriteBooleanValue (value); return this; }
 		public JsonWriter value (long value) { writer.WriteNumberValue (value); return this; }
 		public JsonWriter value (double value) { writer.WriteNumberValue (value); return this; }
+		public JsonWriter nullValue () { writer.WriteNullValue (); return this; }
 
 		public override string ToString ()
 		{

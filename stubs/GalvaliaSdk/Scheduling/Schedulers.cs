@@ -6,11 +6,16 @@ namespace GalvaliaSdk.Scheduling {
 	[JavaClass ("com/galvalia/android/rtc/internal/client/Scheduler")]
 	public class Scheduler : Dispatchable {
 		public readonly string name;
+		protected object userAgent;
 		bool invalid;
 
-		public Scheduler (object dispatcher, string name)
+		public Scheduler (object dispatcher, string name) : this (dispatcher, name, null) {}
+
+		/// <summary>Keeps a subclass's user agent before dispatching itself, since a dispatcher may run it at once.</summary>
+		protected Scheduler (object dispatcher, string name, object userAgent)
 		{
 			this.name = name;
+			this.userAgent = userAgent;
 			JavaWorld.Call (dispatcher, "dispatchOnMainThread", "(Lcom/galvalia/android/rtc/internal/natives/Dispatchable;)V", this);
 		}
 
@@ -30,14 +35,9 @@ namespace GalvaliaSdk.Scheduling {
 	/// <summary>A Scheduler whose run hands its user agent to onRun (UserAgent); disposing lets go of the user agent.</summary>
 	[JavaClass ("com/galvalia/android/rtc/internal/client/UserAgentMethodInvocationScheduler")]
 	public class UserAgentMethodInvocationScheduler : Scheduler {
-		object userAgent;
-
 		public UserAgentMethodInvocationScheduler (object dispatcher, object userAgent) : this (dispatcher, userAgent, null) {}
 
-		public UserAgentMethodInvocationScheduler (object dispatcher, object userAgent, string name) : base (dispatcher, name)
-		{
-			this.userAgent = userAgent;
-		}
+		public UserAgentMethodInvocationScheduler (object dispatcher, object userAgent, string name) : base (dispatcher, name, userAgent) {}
 
 		public override void onRun ()
 		{

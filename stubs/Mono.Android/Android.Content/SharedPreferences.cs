@@ -29,7 +29,7 @@ namespace Android.Runtime.JavaSide {
 		}
 	}
 
-	/// <summary>In-memory SharedPreferences: an editor gathers changes and apply makes them visible (clear first, as on Android).</summary>
+	/// <summary>In-memory SharedPreferences: an editor gathers changes and apply makes them visible (clear first, and a null removes its key, as on Android).</summary>
 	[JavaClass ("android/app/SharedPreferencesImpl")]
 	public class SharedPreferencesImpl : SharedPreferences {
 		readonly Dictionary<object, object> values = new Dictionary<object, object> ();
@@ -65,7 +65,10 @@ namespace Android.Runtime.JavaSide {
 					if (clearing)
 						prefs.values.Clear ();
 					foreach (var kv in changes)
-						prefs.values [kv.Key] = kv.Value;
+						if (kv.Value == null)
+							prefs.values.Remove (kv.Key);
+						else
+							prefs.values [kv.Key] = kv.Value;
 				}
 				changes.Clear ();
 				clearing = false;
