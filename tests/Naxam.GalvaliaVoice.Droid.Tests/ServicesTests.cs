@@ -59,6 +59,7 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 
 			Assert.Same (InternalCapability.Voip, InternalCapability.GetFromString ("VOIP"));
 			Assert.Null (InternalCapability.GetFromString ("telepathy"));
+			Assert.IsType<GalvaliaSdk.Services.BuildConfig> (Host.Java (new Com.Galvalia.Android.Rtc.BuildConfig ()));
 		}
 	}
 }

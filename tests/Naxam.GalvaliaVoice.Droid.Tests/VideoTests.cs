@@ -40,6 +40,10 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			int first = controller.CaptureDevicePosition;
 			controller.ToggleCaptureDevicePosition ();
 			Assert.Equal (1 - first, controller.CaptureDevicePosition);
+
+			Assert.Equal (new [] { VideoScalingType.AspectFit, VideoScalingType.AspectFill, VideoScalingType.AspectBalanced }, VideoScalingType.Values ());
+			controller.SetResizeBehaviour (VideoScalingType.AspectFill);
+			Assert.Same (Sdk.VideoScalingType.ASPECT_FILL, java.scalingType);
 		}
 
 		[Fact]
@@ -63,7 +67,7 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			public void OnCameraSwitchError (string p0) => Heard.Add (p0);
 		}
 
-		/// <summary>The camera's Java-side callbacks reach a C# observer and switch handler through the WebRTC invokers.</summary>
+		/// <summary>The camera's Java-side callbacks reach a C# observer and switch handler through the WebRTC invokers; C# reaches the camera through IVideoCapturer.</summary>
 		[Fact]
 		public void TheCameraCallsItsObserverAndSwitchHandlerBack ()
 		{
@@ -75,6 +79,9 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			camera.switchCamera (peer);
 
 			Assert.Equal (new [] { "started True", "frame 1,2,3 640x480 90 1000", "front False" }, observer.Heard);
+
+			var capturer = global::Java.Lang.Object.GetObject<IVideoCapturer> (JavaWorld.ToHandle (camera), JniHandleOwnership.DoNotTransfer);
+			Assert.Equal (640, ((Sdk.CaptureFormat) Host.Java (Assert.Single (capturer.SupportedFormats))).width);
 		}
 	}
 }

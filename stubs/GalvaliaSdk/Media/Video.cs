@@ -1,13 +1,28 @@
-// Stands in for the SDK's video controllers, video frames and frame sink: camera position, colour, scaling and views
-// kept in memory; frames the host's part hands a controller go to its frame listener.
+// Stands in for the SDK's video controllers, video frames and frame sink (and their interfaces VideoController,
+// VideoControllerInternal, VideoTrackListenerInternal, VideoFrame, and the enum VideoScalingType): camera position, colour,
+// scaling and views kept in memory; frames the host's part hands a controller go to its frame listener.
 using System;
 using Android.Runtime;
 using View = Android.Runtime.JavaSide.View;
 using ByteBuffer = Android.Runtime.JavaSide.ByteBuffer;
 
 namespace GalvaliaSdk.Media {
+	[JavaClass ("com/galvalia/android/rtc/video/VideoController")] public interface VideoController {}
+	[JavaClass ("com/galvalia/android/rtc/internal/client/video/VideoControllerInternal")] public interface VideoControllerInternal : VideoController {}
+	[JavaClass ("com/galvalia/android/rtc/internal/client/video/VideoTrackListenerInternal")] public interface VideoTrackListenerInternal {}
+	[JavaClass ("com/galvalia/android/rtc/video/VideoFrame")] public interface VideoFrame {}
+
+	[JavaClass ("com/galvalia/android/rtc/video/VideoScalingType")]
+	public sealed class VideoScalingType : Calling.JavaEnumValue {
+		VideoScalingType (string name, int ordinal) : base (name, ordinal) {}
+		public static readonly VideoScalingType ASPECT_FIT = new VideoScalingType ("ASPECT_FIT", 0);
+		public static readonly VideoScalingType ASPECT_FILL = new VideoScalingType ("ASPECT_FILL", 1);
+		public static readonly VideoScalingType ASPECT_BALANCED = new VideoScalingType ("ASPECT_BALANCED", 2);
+		public static VideoScalingType [] values () => new [] { ASPECT_FIT, ASPECT_FILL, ASPECT_BALANCED };
+	}
+
 	/// <summary>What both controllers keep: camera position (android.hardware.Camera facing), border colour, scaling, listener.</summary>
-	public abstract class VideoControllerState {
+	public abstract class VideoControllerState : VideoControllerInternal {
 		public const int CAMERA_FACING_BACK = 0, CAMERA_FACING_FRONT = 1;
 		protected int position = CAMERA_FACING_FRONT;
 		public float [] borderColor;
@@ -24,7 +39,7 @@ namespace GalvaliaSdk.Media {
 	}
 
 	[JavaClass ("com/galvalia/android/rtc/internal/client/video/DefaultVideoController")]
-	public class DefaultVideoController : VideoControllerState {
+	public class DefaultVideoController : VideoControllerState, VideoTrackListenerInternal {
 		readonly object context;
 		public readonly object client;
 		readonly VideoFrameSink sink;
@@ -76,7 +91,7 @@ namespace GalvaliaSdk.Media {
 	}
 
 	[JavaClass ("com/galvalia/android/rtc/internal/client/video/DefaultVideoFrame")]
-	public class DefaultVideoFrame {
+	public class DefaultVideoFrame : VideoFrame {
 		readonly I420Frame frame;
 		public DefaultVideoFrame (I420Frame frame) { this.frame = frame; }
 		public virtual int width () => frame.width;

@@ -1,6 +1,7 @@
-// Stands in for the bundled WebRTC parts the bindings reach: VideoRenderer.I420Frame, and a camera capturer
-// that calls its CapturerObserver and CameraSwitchHandler back.
+// Stands in for the bundled WebRTC parts the bindings reach: VideoRenderer.I420Frame, CameraEnumerationAndroid.CaptureFormat,
+// and a camera capturer (a VideoCapturer) that answers its format and calls its CapturerObserver and CameraSwitchHandler back.
 using System;
+using System.Collections.Generic;
 using Android.Runtime;
 using ByteBuffer = Android.Runtime.JavaSide.ByteBuffer;
 
@@ -24,9 +25,18 @@ namespace GalvaliaSdk.Media {
 		public void release () => released = true;
 	}
 
+	[JavaClass ("org/webrtc/galvalia/VideoCapturer")] public interface VideoCapturer {}
+
+	/// <summary>A size a camera captures at.</summary>
+	[JavaClass ("org/webrtc/galvalia/CameraEnumerationAndroid$CaptureFormat")]
+	public class CaptureFormat {
+		public readonly int width, height;
+		public CaptureFormat (int width, int height) { this.width = width; this.height = height; }
+	}
+
 	/// <summary>The device camera: captures at the size asked to its observer, switches front and back.</summary>
 	[JavaClass ("org/webrtc/galvalia/CameraCapturer")]
-	public class CameraCapturer {
+	public class CameraCapturer : VideoCapturer {
 		object observer;
 		int width, height;
 		bool front = true;
@@ -36,6 +46,9 @@ namespace GalvaliaSdk.Media {
 			(this.width, this.height, observer) = (width, height, capturerObserver);
 			JavaWorld.Call (observer, "onCapturerStarted", "(Z)V", true);
 		}
+
+		/// <summary>Its one format: the size it was last asked to capture at.</summary>
+		public List<CaptureFormat> getSupportedFormats () => new List<CaptureFormat> { new CaptureFormat (width, height) };
 
 		/// <summary>The host's part: the camera delivers one NV21 picture.</summary>
 		public void captureFrame (sbyte [] data, int rotation, long timestampNs)
