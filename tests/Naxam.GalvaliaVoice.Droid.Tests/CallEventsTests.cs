@@ -55,6 +55,9 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			var details = new DefaultCallDetails (session);
 			Assert.Equal (62, details.Duration);
 			Assert.Same (Sdk.CallEndCause.HUNG_UP, Host.Java (details.EndCause));
+
+			var result = Host.Make<ICallNotificationResult> ("com/galvalia/android/rtc/internal/client/DefaultCallNotificationResult", "(Ljava/lang/String;Ljava/lang/String;ZZ)V", "call-7", "bob", true, false);
+			Assert.Equal (("call-7", "bob", true, false), (result.CallId, result.RemoteUserId, result.IsVideoOffered, result.IsTimedOut));
 			Assert.Equal (0, new DefaultCallDetails (Host.Make<SessionDetails> ("com/galvalia/android/rtc/internal/natives/SessionDetails",
 				"(JJJILcom/galvalia/android/rtc/GalvaliaError;Z)V", 1_000L, 0L, 65_500L, Sdk.CallEndCause.HUNG_UP.ordinal (), null, false)).Duration);
 		}

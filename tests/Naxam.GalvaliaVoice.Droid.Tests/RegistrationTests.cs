@@ -1,4 +1,7 @@
+using System.Collections.Generic;
 using Com.Galvalia.Android.Rtc;
+using Com.Galvalia.Android.Rtc.Internal;
+using Com.Galvalia.Android.Rtc.Internal.Client.Gcm;
 using Com.Galvalia.Android.Rtc.Internal.Natives.Jni;
 using Android.Runtime;
 using Xunit;
@@ -8,17 +11,22 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 	public class RegistrationTests {
 		const string CredentialsSig = "(Lcom/galvalia/android/rtc/GalvaliaClient;Lcom/galvalia/android/rtc/ClientRegistration;)V";
 
-		class ClientListener : Java.Lang.Object, IGalvaliaClientListener {
-			public bool Asked;
+		class ClientListener : Java.Lang.Object, IGalvaliaClientListener, IUserCapabilitiesCallback, IGcmRegistrationCallback {
+			public IGalvaliaClient Client;
+			public IList<Capability> Capabilities;
+			public PersistedToken Token;
 			public void OnClientFailed (IGalvaliaClient client, IGalvaliaError error) {}
 			public void OnClientStarted (IGalvaliaClient client) {}
 			public void OnClientStopped (IGalvaliaClient client) {}
 			public void OnLogMessage (int level, string tag, string message) {}
 			public void OnRegistrationCredentialsRequired (IGalvaliaClient client, IClientRegistration registration)
 			{
-				Asked = true;
+				Client = client;
 				registration.Register ("signed-by-app", 7);
 			}
+			public void OnFetchFailed (string user, IGalvaliaError error) {}
+			public void OnFetchSuccess (string user, IList<Capability> capabilities) => Capabilities = capabilities;
+			public void OnGcmRegistrationSucceeded (PersistedToken token, string senderId, string registrationId) => Token = token;
 		}
 
 		class AppRegister : NativeRegister {
@@ -31,17 +39,30 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			}
 		}
 
+		/// <summary>A user agent hands out its registration; refused, the start fails, and the client listener answers it with credentials.</summary>
 		[Fact]
-		public void ListenerAnswersCredentialsThroughNativeRegister ()
+		public void RefusedRegistrationFailsTheStartAndCarriesTheClientListenersCredentials ()
 		{
-			var registration = Host.Make<NativeRegister> ("com/galvalia/android/rtc/internal/natives/jni/NativeRegister", "(J)V", 99L);
+			var agentListener = new UserAgentTests.Listener { Refuse = true };
+			var ua = UserAgentTests.Start ("reg-alice", agentListener);
+			Assert.Null (agentListener.Started);
+			Assert.NotNull (agentListener.Failure);
+			Assert.False (ua.IsStarted);
+			var native = (Sdk.NativeRegister) Host.Java (agentListener.Registration);
+			Assert.Equal ("registerInstanceFailed", native.answer);
+
+			var client = Host.Make<IGalvaliaClient> ("com/galvalia/android/rtc/internal/client/DefaultGalvaliaClient", "()V");
 			var listener = new ClientListener ();
-
-			JavaWorld.Call (listener, "onRegistrationCredentialsRequired", CredentialsSig, null, Host.Java (registration));
-
-			Assert.True (listener.Asked);
-			var native = (Sdk.NativeRegister) Host.Java (registration);
+			JavaWorld.Call (listener, "onRegistrationCredentialsRequired", CredentialsSig, Host.Java (client), native);
+			Assert.Same (client, listener.Client);
 			Assert.Equal (("register", "signed-by-app", 7L), (native.answer, native.signature, native.sequence));
+
+			var capability = new Sdk.Capability ();
+			var token = new Sdk.PersistedToken ();
+			JavaWorld.Call (listener, "onFetchSuccess", "(Ljava/lang/String;Ljava/util/List;)V", "reg-bob", new List<object> { capability });
+			JavaWorld.Call (listener, "onGcmRegistrationSucceeded", "(Lcom/galvalia/android/rtc/internal/client/gcm/PersistedToken;Ljava/lang/String;Ljava/lang/String;)V", token, "sender-1", "gcm-1");
+			Assert.Same (capability, Host.Java (Assert.Single (listener.Capabilities)));
+			Assert.Same (token, Host.Java (listener.Token));
 		}
 
 		[Fact]

@@ -8,7 +8,10 @@ using Sdk = GalvaliaSdk.UserAgent;
 
 namespace Naxam.GalvaliaVoice.Droid.Tests {
 	public class UserAgentTests {
-		class Listener : Java.Lang.Object, IUserAgentEventListener {
+		/// <summary>The app's user agent listener: answers the registration it is handed, or refuses it.</summary>
+		internal class Listener : Java.Lang.Object, IUserAgentEventListener {
+			public bool Refuse;
+			public IClientRegistration Registration;
 			public IUserAgent Started;
 			public IGalvaliaError Failure;
 			public void Log (int level, string tag, string message) {}
@@ -18,7 +21,14 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			public void OnDestinationCapabilitiesFailed (string destination, string request, IGalvaliaError error) {}
 			public void OnNewPushProfileRequired (string p0) {}
 			public void OnNotification (string p0, string p1) {}
-			public void OnRegisterInstance (IUserAgent p0, IClientRegistration p1) {}
+			public void OnRegisterInstance (IUserAgent ua, IClientRegistration registration)
+			{
+				Registration = registration;
+				if (Refuse)
+					((NativeRegister) registration).RegisterInstanceFailed ();
+				else
+					((NativeRegister) registration).RegisterInstance (3_600, "instance-signed-by-app");
+			}
 			public void OnStartFailed (IUserAgent ua, IGalvaliaError error) => Failure = error;
 			public void OnStarted (IUserAgent ua) => Started = ua;
 		}
@@ -28,7 +38,7 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			public void OnIncomingCall (Session session) => Session = session;
 		}
 
-		static IUserAgent Start (string userId, Listener listener)
+		internal static IUserAgent Start (string userId, Listener listener)
 		{
 			var ua = Host.Make<IUserAgent> ("com/galvalia/android/rtc/internal/natives/jni/UserAgentImpl", "(Ljava/lang/String;)V", userId);
 			ua.SetEventListener (listener);

@@ -1,5 +1,5 @@
 // Stands in for the SDK's call details: natives.SessionDetails, client.DefaultCallDetails, and the small value classes
-// GalvaliaError, PushPair, natives.AccessNumber and natives.ConnectionInfo.
+// GalvaliaError, PushPair, CallNotificationResult, natives.IPushPair, natives.AccessNumber and natives.ConnectionInfo.
 using Android.Runtime;
 
 namespace GalvaliaSdk.Calling {
@@ -55,6 +55,30 @@ namespace GalvaliaSdk.Calling {
 		public readonly string pushData;
 		public DefaultPushPair (sbyte [] payload, string pushData) { this.payload = payload; this.pushData = pushData; }
 	}
+
+	/// <summary>What a call's push notification tells of it.</summary>
+	[JavaClass ("com/galvalia/android/rtc/internal/client/DefaultCallNotificationResult")]
+	public class DefaultCallNotificationResult : CallNotificationResult {
+		readonly string callId, remoteUserId;
+		readonly bool videoOffered, timedOut;
+
+		public DefaultCallNotificationResult (string callId, string remoteUserId, bool videoOffered, bool timedOut)
+		{
+			this.callId = callId;
+			this.remoteUserId = remoteUserId;
+			this.videoOffered = videoOffered;
+			this.timedOut = timedOut;
+		}
+
+		public string getCallId () => callId;
+		public string getRemoteUserId () => remoteUserId;
+		public bool isVideoOffered () => videoOffered;
+		public bool isTimedOut () => timedOut;
+	}
+
+	/// <summary>A push pair as the native layer hands a session's push data.</summary>
+	[JavaClass ("com/galvalia/android/rtc/internal/natives/IPushPair")]
+	public class IPushPair {}
 
 	[JavaClass ("com/galvalia/android/rtc/internal/natives/AccessNumber")]
 	public class AccessNumber {}

@@ -49,11 +49,21 @@ namespace GalvaliaSdk.UserAgent {
 		public UserAgentState getState () => state;
 		public bool isStarted () => state == UserAgentState.STARTED;
 
-		/// <summary>Starts as its user, or, having none, reports the start failed.</summary>
+		/// <summary>Hands its listener a registration to answer, or, having no user, reports the start failed.</summary>
 		public void start ()
 		{
 			if (string.IsNullOrEmpty (userId)) {
-				Tell ("onStartFailed", "(" + Self + "Lcom/galvalia/android/rtc/GalvaliaError;)V", this, new DefaultGalvaliaError (ErrorType.OTHER, 0, "No user id to start as"));
+				StartFailed ("No user id to start as");
+				return;
+			}
+			Tell ("onRegisterInstance", "(" + Self + "Lcom/galvalia/android/rtc/ClientRegistration;)V", this, new NativeRegister (0) { userAgent = this });
+		}
+
+		/// <summary>The app's answer to the registration: registered, it starts as its user; refused, its start failed.</summary>
+		internal void InstanceRegistered (bool registered)
+		{
+			if (!registered) {
+				StartFailed ("Instance registration refused");
 				return;
 			}
 			lock (online)
@@ -61,6 +71,8 @@ namespace GalvaliaSdk.UserAgent {
 			state = UserAgentState.STARTED;
 			Tell ("onStarted", "(" + Self + ")V", this);
 		}
+
+		void StartFailed (string why) => Tell ("onStartFailed", "(" + Self + "Lcom/galvalia/android/rtc/GalvaliaError;)V", this, new DefaultGalvaliaError (ErrorType.OTHER, 0, why));
 
 		public void stop ()
 		{
