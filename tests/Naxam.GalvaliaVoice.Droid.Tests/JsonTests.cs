@@ -37,6 +37,7 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			var list = listAdapter.ReadCollection (Reader (listJson));
 			Assert.Equal (new object [] { "a", "b", "c" }, list.Cast<object> ());
 			Assert.Equal (listJson, Written (w => listAdapter.Write (w, list)));
+			Assert.Equal (listJson, Written (w => listAdapter.Write (w, listAdapter.Read (Reader (listJson)))));
 
 			const string mapJson = "{\"one\":1,\"two\":2,\"three\":3}";
 			var mapAdapter = (MapTypeAdapterFactory.Adapter) maps.Create (gson, Token ("java/util/Map", "java/lang/String", "java/lang/Integer"));
@@ -60,7 +61,7 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			Assert.Equal (mapJson, Written (w => mapAdapter.Write (w, mapAdapter.ReadDictionary (Reader (mapJson)))));
 			Assert.Null (listAdapter.ReadCollection (Reader ("null")));
 			Assert.Null (mapAdapter.ReadDictionary (Reader ("null")));
-			Assert.Equal ("null", Written (w => listAdapter.Write (w, new Java.Lang.Object ())));
+			Assert.Equal ("null", Written (w => listAdapter.Write (w, (Java.Lang.Object) null)));
 			Assert.Equal ("null", Written (w => mapAdapter.Write (w, (Java.Lang.Object) null)));
 		}
 

@@ -101,9 +101,8 @@ namespace Com.Galvalia.Gson.Internal.Bind
 		{
 			public override void Write (global::Com.Galvalia.Gson.Stream.JsonWriter p0, global::Java.Lang.Object p1)
 			{
-				// The value is passed on with an "as" cast, so anything that is not an ICollection
-				// reaches the Java write as null.
-				Write (p0, p1 as global::System.Collections.ICollection);
+				// A value that is not an ICollection is viewed as a collection through its Java handle.
+				Write (p0, p1 as global::System.Collections.ICollection ?? global::Android.Runtime.JavaCollection.FromJniHandle (p1 == null ? IntPtr.Zero : p1.Handle, JniHandleOwnership.DoNotTransfer));
 			}
 
 			public override global::Java.Lang.Object Read (global::Com.Galvalia.Gson.Stream.JsonReader p0)
@@ -112,7 +111,7 @@ namespace Com.Galvalia.Gson.Internal.Bind
 				// reference so the result can be returned as a plain Java.Lang.Object.
 				var __rsval = global::Android.Runtime.JavaCollection.ToLocalJniHandle (ReadCollection (p0));
 				try {
-					return new global::Java.Lang.Object (__rsval, JniHandleOwnership.TransferLocalRef);
+					return new global::Java.Lang.Object (__rsval, JniHandleOwnership.DoNotTransfer);
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__rsval);
 				}
