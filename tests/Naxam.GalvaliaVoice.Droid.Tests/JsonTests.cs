@@ -44,6 +44,7 @@ namespace Naxam.GalvaliaVoice.Droid.Tests {
 			var map = mapAdapter.ReadDictionary (Reader (mapJson));
 			Assert.Equal (2, map ["two"]);
 			Assert.Equal (mapJson, Written (w => mapAdapter.Write (w, map)));
+			Assert.Equal (mapJson, Written (w => mapAdapter.Write (w, mapAdapter.Read (Reader (mapJson)))));
 
 			Assert.Null (lists.Create (gson, Token ("java/lang/String")));
 			Assert.Null (maps.Create (gson, Token ("java/util/List", "java/lang/String")));

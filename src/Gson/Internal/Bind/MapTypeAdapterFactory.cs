@@ -98,9 +98,9 @@ namespace Com.Galvalia.Gson.Internal.Bind {
 		[Java.Interop.JavaTypeParameters (new string [] {"K", "V"})]
 		public sealed class Adapter : global::Com.Galvalia.Gson.TypeAdapter {
 			public override void Write (global::Com.Galvalia.Gson.Stream.JsonWriter p0, global::Java.Lang.Object p1) {
-				// Any value that is not an IDictionary reaches the map overload as null, not as an
-				// error. This override lets callers holding only the base TypeAdapter write maps.
-				Write (p0, p1 as global::System.Collections.IDictionary);
+				// A value that is not an IDictionary is viewed as a map through its Java handle.
+				// This override lets callers holding only the base TypeAdapter write maps.
+				Write (p0, p1 as global::System.Collections.IDictionary ?? global::Android.Runtime.JavaDictionary.FromJniHandle (p1 == null ? IntPtr.Zero : p1.Handle, JniHandleOwnership.DoNotTransfer));
 			}
 
 			public override global::Java.Lang.Object Read (global::Com.Galvalia.Gson.Stream.JsonReader p0) {
@@ -110,7 +110,7 @@ namespace Com.Galvalia.Gson.Internal.Bind {
 				// callers an IDictionary.
 				intPtr = global::Android.Runtime.JavaDictionary.ToLocalJniHandle (ReadDictionary (p0));
 				try {
-					return  new global::Java.Lang.Object (intPtr, JniHandleOwnership.TransferLocalRef);
+					return  new global::Java.Lang.Object (intPtr, JniHandleOwnership.DoNotTransfer);
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (intPtr);
 				}
